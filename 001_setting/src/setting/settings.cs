@@ -1,0 +1,1040 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing.Text;
+using System.IO;
+using System.Windows.Forms;
+using System.Configuration;
+using System.Drawing.Printing;
+
+namespace setting
+{
+    public partial class settings : Form
+    {
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The values are concatenated into the connection string inside single quotes. Any
+                // text box value containing a single quote or a semicolon changes how the string
+                // is parsed. Connection Timeout=0 waits without limit for the server, so this
+                // click can hang the form on an unreachable server. Form1_Load uses a 3-second
+                // timeout instead.
+                string connectionString = "Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false;" +
+                            " user id= '" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
+                // This replaces cnn with a fresh connection, and the object in the field before
+                // this point is never closed here. A new SqlConnection always starts Closed, so
+                // the first branch below is never taken.
+                cnn = new SqlConnection(connectionString);
+                if (cnn.State == ConnectionState.Open)
+                {
+                    cnn.Close();
+                    cnn.Open();
+                }
+                else { cnn.Open(); }
+
+                #region prnCFG
+
+                using (SqlCommand sqlCmd = new SqlCommand("SELECT * FROM kopa_prncfg where kopaid = @kopaid", cnn))
+                {
+                    sqlCmd.CommandType = CommandType.Text;
+                    sqlCmd.Parameters.Add("@kopaid", SqlDbType.NVarChar).Value = kopaid.Text;
+
+                    using (SqlDataAdapter sda = new SqlDataAdapter(sqlCmd))
+                    {
+                        using (DataTable dt = new DataTable())
+                        {
+
+
+                            sda.Fill(dt);
+                            // The business details are read by row position and not by any key
+                            // column. The query has no ORDER BY, so the order the server returns
+                            // decides which value lands in which box. Rows 5 and 6 are skipped.
+                            // Fewer than 9 rows throws IndexOutOfRangeException, and the catch
+                            // below turns that into the SQL-settings dialog.
+                            name.Text = dt.Rows[0]["txt"].ToString();
+                            name2.Text = dt.Rows[1]["txt"].ToString();
+                            tel.Text = dt.Rows[2]["txt"].ToString();
+                            sog.Text = dt.Rows[3]["txt"].ToString();
+                            id.Text = dt.Rows[4]["txt"].ToString();
+                            city.Text = dt.Rows[7]["txt"].ToString();
+                            remark.Text = dt.Rows[8]["txt"].ToString();
+
+
+                        }
+                    }
+                }
+                #endregion
+                
+                using (SqlCommand sqlCmd = new SqlCommand("SELECT * FROM Main_Configurator where kopaid = @kopaid", cnn))
+                {
+                    sqlCmd.CommandType = CommandType.Text;
+                    sqlCmd.Parameters.Add("@kopaid", SqlDbType.NVarChar).Value = kopaid.Text;
+
+                    using (SqlDataAdapter sda = new SqlDataAdapter(sqlCmd))
+                    {
+                        using (DataTable dt = new DataTable())
+                        {
+
+
+                            sda.Fill(dt);
+                            // Zero rows for this kopaid throws here and is reported the same way
+                            // as a connection failure.
+                            textBox1.Text = dt.Rows[0]["DefaultNoteForKabala"].ToString();                          
+                          
+
+                        }
+                    }
+                }
+                // A TextBox never returns null from Text, so this assignment changes nothing
+                // visible.
+                if (string.IsNullOrEmpty(textBox1.Text))
+                {
+                    textBox1.Text = "";
+                }
+                // The business panel is shown only after both queries succeed. On any failure the
+                // current panel stays in front and the dialog is shown instead.
+                prte_osek.BringToFront();
+            }
+            catch
+            {
+                // Every exception lands here, including a bad row index, with the same fixed
+                // message. The exception details are discarded.
+                remark g = new remark();
+              g.remark1.Text  = "בדוק הגדרות SQL";
+              g.ShowDialog();
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+           
+            
+            prte_kopa.BringToFront();
+        }
+
+       
+
+        SqlConnection cnn;
+        public connection[] dataconnection;
+        int screen;
+        int rowIndex;
+
+        private IContainer components;
+        private GroupBox prte_kopa;
+        private Button button1;
+        private Button button2;
+        private Button button3;
+        private Button hagdrotBTN;
+        private Button SMSbtn;
+        private Button button6;
+        private Button button10;
+        private Button button11;
+        private TextBox serial;
+        private Label label2;
+        private TextBox custid;
+        private Label label1;
+        private GroupBox prte_osek;
+        private TextBox remark;
+        private Label label9;
+        private TextBox city;
+        private Label label7;
+        private TextBox tel;
+        private Label label8;
+        private TextBox id;
+        private Label label5;
+        private TextBox sog;
+        private Label label6;
+        private TextBox name2;
+        private Label label3;
+        private TextBox name;
+        private Label label4;
+        private GroupBox groupBox5;
+        private Label label10;
+        private Label label12;
+        private Label label13;
+        private Label label11;
+        private GroupBox groupBox3;
+        private TextBox kopaid;
+        private Label label15;
+        private Label label14;
+        private TextBox snef;
+        private Label label17;
+        private TextBox workerid;
+        private TextBox workername;
+        private Label label18;
+        private Label label16;
+        private TextBox mahsan;
+        private GroupBox hagdrot;
+        private GroupBox scaleBackup;
+        private CheckBox ifshowscale;
+        private CheckBox overwritebackup;
+        private CheckBox ifautobackup;
+        private Label label21;
+        private ComboBox comport;
+        private Label label22;
+        private TextBox backup;
+        private CheckBox ifbackup;
+        private Label label26;
+        private ComboBox scalemodel;
+        private GroupBox SMS;
+        private Label label27;
+        private TextBox SMSpassword;
+        private Label label28;
+        private Label label29;
+        private TextBox SMSuser;
+        private TextBox SMSkey;
+        private Label label30;
+        private TextBox SMSsender;
+        private TextBox TerminalNumber;
+        private TextBox Terminalpassword;
+        private Label label19;
+        private Label label20;
+        private CheckBox pinpad;
+        private TextBox pinpadcode;
+        private Label label23;
+        private GroupBox msof;
+        private CheckBox barcodektsar;
+        private CheckBox ifopencashmanager;
+        private CheckBox ifhakafamanagercust;
+        private CheckBox ifnewproduct;
+        private CheckBox ifnewcustmanager;
+        private CheckBox selectworker;
+        private CheckBox printcreditafterz;
+        private CheckBox perotmaam;
+        private CheckBox motsarnewline;
+        private CheckBox hokbutton;
+        private Label label25;
+        private ComboBox sortby;
+        private CheckBox iftableopen;
+        private CheckBox deletepro;
+        private CheckBox etsmotsrem;
+        private CheckBox ifmanagerhanaha;
+        private CheckBox ifhishvonitmasbutton;
+        private Label label24;
+        private ComboBox printer2;
+        private CheckBox ifroundhalf;
+        private CheckBox ifround;
+        private Label labelp;
+        private ComboBox printer;
+        private CheckBox RequestAmanagerX;
+        private CheckBox RequestAmanagerZ;
+        private CheckBox morethanonepro_kopa;
+        private CheckBox morethanonepro_res;
+        private CheckBox fullscreen;
+        private TextBox kopacustid;
+        private Label label32;
+        private Button button4;
+        private Label label33;
+        private ComboBox LANG;
+        private TextBox textBox1;
+        private Label label34;
+        private Button button5;
+        private GroupBox hagdrot2;
+        private Button back;
+        private CheckBox issalok;
+        private CheckBox ifa4print;
+        private Label label31;
+        private ComboBox mkhermkhera;
+        private CheckBox ifupdatemanager;
+        private CheckBox lhsomtshlom;
+        private CheckBox deletetable;
+        private CheckBox lhsommkat;
+        private CheckBox Blockprice;
+        private GroupBox resturant;
+        private Button button12;
+        private Button button9;
+        private Label label37;
+        private CheckBox isres;
+        private DataGridView dataGridView2;
+        private Label label36;
+        private DataGridView dataGridView1;
+        private DataGridViewTextBoxColumn Column4;
+        private DataGridViewTextBoxColumn Column3;
+        public Button button7;
+        private Label label39;
+        private TextBox SodewxoPosID;
+        private Label label38;
+        private TextBox SodexoRestaurantID;
+        private Button button8;
+        private GroupBox resturant2;
+        private Button button15;
+        private Label label45;
+        public DataGridView dataGridView4;
+        private Button button13;
+        private Label label41;
+        private TextBox SodexoCustId;
+        private GroupBox groupBox1;
+        private CheckBox lhsompret;
+        public TextBox server;
+        public TextBox sqlpass;
+        public TextBox sqluser;
+        public TextBox catalog;
+        private CheckBox movetableprint;
+        private Button button16;
+        private Button button14;
+        private DataGridViewTextBoxColumn Column1;
+        private DataGridViewTextBoxColumn Column2;
+        private DataGridViewTextBoxColumn IDD;
+        private Button button17;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private DataGridViewTextBoxColumn printerNM;
+        private DataGridViewTextBoxColumn printers2;
+        private DataGridViewTextBoxColumn printers3;
+        private DataGridViewTextBoxColumn printers4;
+        private CheckBox shobarashrayprintBtn;
+        private CheckBox backscreen;
+        private CheckBox SaveProInFaltureSystem;
+        private CheckBox tableisbusy;
+        private Button button19;
+        private Button button18;
+        public GroupBox groupBox4;
+        private CheckBox ifzprinproducts;
+        private CheckBox IfShowBonWindows;
+        private ComboBox comboBox1;
+        private GroupBox groupBox6;
+        private TextBox WisepayPinPad_Address;
+        private TextBox WisepayPinPad_Pincode;
+        private Label Address;
+        private Label Pincode;
+        private GroupBox groupBox2;
+        private Label label40;
+        private Label label43;
+        private Label sqlupdate;
+        private CheckBox ifclosezwithsal;
+        private ComboBox ismokhran;
+        private CheckBox selectPRO;
+        private CheckBox hakafamail;
+        private CheckBox LockUpdatePro;
+        private CheckBox isoptica;
+        private Label label42;
+        private Label label44;
+        private TextBox siteId;
+        private TextBox apikey;
+        private CheckBox CurrentYetranotzero;
+        private Label label46;
+        private ComboBox TIP;
+        private CheckBox Blockall;
+        private CheckBox TableOrder;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem ערוךToolStripMenuItem;
+        private Label label47;
+        private ComboBox deletetableprinter;
+        private CheckBox ptormaam;
+        private CheckBox lhsomhanaha;
+        private CheckBox lhsombetolmkhera;
+        private CheckBox ExpiredDate;
+        private Label label48;
+        private ComboBox ptehatsholhanprinter;
+        private CheckBox hafekkabala;
+        private CheckBox printyetra;
+        private CheckBox autoworkerinkopa;
+        private NumericUpDown mezoman_pteha;
+        private Label label49;
+        private Label label50;
+        private Label label51;
+        private TextBox HatPassword;
+        private TextBox HatUsername;
+        private GroupBox groupBox11;
+        private DataGridView dataGridView3;
+        private GroupBox groupBox10;
+        private GroupBox groupBox9;
+        private GroupBox groupBox8;
+        private GroupBox groupBox7;
+        private Button button20;
+        private DataGridViewTextBoxColumn ScaleName;
+        private DataGridViewTextBoxColumn ScaleIP;
+        private CheckBox neholvats;
+        private Label label52;
+        private TextBox TipAhoz;
+        private Label label35;
+        private TextBox TipMkat;
+        private Label label53;
+        private ComboBox software;
+        private GroupBox PeleCardgrp;
+        private Label label54;
+        private TextBox Pele_termenal;
+        private TextBox Pele_user;
+        private Label label55;
+        private TextBox Pele_Shop;
+        private Label label56;
+        private Label label57;
+        private TextBox Pele_Pass;
+
+        public settings()
+        {
+            // The array holds one entry, and each entry is created before InitializeComponent
+            // runs.
+            dataconnection = new connection[1];
+            
+            for (int i = 0; i < dataconnection.Length;i++ )
+            {
+                dataconnection[i] = new  connection();   
+            }
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Looks up the first line of app.txt in the working directory that starts with the given
+        /// prefix and returns the text after its first '=', with all double quotes removed. For
+        /// example, a line reading server="db1" gives db1. The fallback word is returned when no
+        /// line matches or when the value is empty. Matching is by prefix and is case-sensitive, so
+        /// "ifround=" never matches an "ifroundhalf=" line. A missing app.txt makes File.ReadLines
+        /// throw, and Form1_Load does not catch that.
+        /// </summary>
+        public static string InsertLineInFile(string line, string word)
+        {
+            foreach (string ln in File.ReadLines("app.txt"))
+            {
+                if (ln.StartsWith(line))
+                {
+                    // The value is cut at the next '=', so a value that itself contains '=' comes
+                    // back shortened. For example, key=a=b gives a. The prefix always holds an
+                    // '=', so index 1 always exists.
+                    string configvar = ln.Replace("\"", "").Split('=')[1];
+                    if (String.IsNullOrEmpty(configvar))
+                    {
+                        return word;
+                    }
+                    // Only the first matching line counts. Any later duplicate of the same key is
+                    // ignored.
+                    return configvar;
+                 
+                }
+              
+            }
+            return word;
+        }
+        /// <summary>
+        /// Shows the second line of UPDATE\UPDATE.TXT under the application folder as the software
+        /// version. A missing file or one with fewer than two lines leaves the box empty.
+        /// </summary>
+        private void LoadSoftwareVersion()
+        {
+            try
+            {
+                string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UPDATE", "UPDATE.TXT");
+
+                if (File.Exists(path))
+                {
+                    string[] lines = File.ReadAllLines(path);
+                    if (lines.Length >= 2)
+                    {
+                        software.Text = lines[1].Trim();
+                    }
+                    else
+                    {
+                        software.Text = "";
+                    }
+                }
+                else
+                {
+                    software.Text = "";
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("שגיאה בקריאת UPDATE.TXT: " + ex.Message);
+            }
+        }
+        /// <summary>
+        /// Loads every station setting from app.txt into the controls, then reads Bid and
+        /// mezoman_pteha from the database for this kopaid.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+
+
+
+           
+            // These indexes are set before app.txt is read, so the combos have a selection even
+            // when the file leaves them unchanged. Both combos must already contain items at this
+            // point, or setting index 0 throws.
+            ismokhran.SelectedIndex = 0;
+            comboBox1.SelectedIndex = 0;
+
+            string li = "";
+       
+
+            // Each printer combo is filled before its saved name is assigned to Text. An empty
+            // list still accepts the saved text as free text.
+            printer.Items.Clear();
+            foreach (string printers in PrinterSettings.InstalledPrinters)
+                printer.Items.Add(printers);
+
+            printer2.Items.Clear();
+            foreach (string printers in PrinterSettings.InstalledPrinters)
+                printer2.Items.Add(printers);
+
+
+
+            ptehatsholhanprinter.Items.Clear();
+            foreach (string printers in PrinterSettings.InstalledPrinters)
+                ptehatsholhanprinter.Items.Add(printers);
+
+
+
+
+
+            prte_kopa.BringToFront();
+            // The SQL fields must be filled before the database query near the end of this method,
+            // which builds its connection string from them.
+            server.Text = InsertLineInFile("server=", "localhost");
+            catalog.Text = InsertLineInFile("catalog=", "SELRAVIO");
+            sqluser.Text = InsertLineInFile("sqluser=", "sa");
+            sqlpass.Text = InsertLineInFile("sqlpass=", "YOUR_SQL_PASSWORD");
+            custid.Text = InsertLineInFile("custid=", "");
+            serial.Text = InsertLineInFile("serial=", "");
+            kopaid.Text = InsertLineInFile("kopaid=", "1");
+            mahsan.Text = InsertLineInFile("mahsan=", "1");
+            snef.Text = InsertLineInFile("snef=", "1");
+            workerid.Text = InsertLineInFile("workerid=", "2");
+            workername.Text = InsertLineInFile("workername=", "קופאי");
+
+
+          
+            // Each flag is checked only when the stored value is exactly "1". Any other value,
+            // including "true" or " 1", leaves the box as the designer set it. The fallback for a
+            // missing key is not always "1", so an absent key can turn a box on.
+            li = InsertLineInFile("fullscreen=", "1");
+            if (li == "1")
+            {
+                fullscreen.Checked = true;
+            }
+         
+            li = InsertLineInFile("morethanoneprores=", "1");
+            if (li == "1")
+            {
+                morethanonepro_res.Checked = true;
+            }
+            printer.Text = InsertLineInFile("printer=", "Cash");
+           
+            kopacustid.Text = InsertLineInFile("kopacustid=", "1");
+          
+            li = InsertLineInFile("morethanoneprokopa=", "1");
+            if (li == "1")
+            {
+                morethanonepro_kopa.Checked = true;
+            }
+            comport.Text = InsertLineInFile("comport=", "com1");
+            TerminalNumber.Text = InsertLineInFile("TerminalNumber=", "");
+            Terminalpassword.Text = InsertLineInFile("TerminalPassword=", "");
+            li = InsertLineInFile("isres=", "1");
+            if (li == "1")
+            {
+                isres.Checked = true;
+            }
+
+
+            li = InsertLineInFile("isoptica=", "1");
+            if (li == "1")
+            {
+                isoptica.Checked = true;
+            }
+
+
+            li = InsertLineInFile("RequestAmanagerZ=", "1");
+            if (li == "1")
+            {
+                RequestAmanagerZ.Checked = true;
+            }
+          
+            li = InsertLineInFile("RequestAmanagerX=", "1");
+            if (li == "1")
+            {
+                RequestAmanagerX.Checked = true;
+            }
+            li = InsertLineInFile("ifbackup=", "1");
+            if (li == "1")
+            {
+                ifbackup.Checked = true;
+            }
+            backup.Text = InsertLineInFile("backup=", "D:/backup");
+            li = InsertLineInFile("ifround=", "1");
+            if (li == "1")
+            {
+                ifround.Checked = true;
+            }
+          
+            li = InsertLineInFile("ifshowscale=", "1");
+            if (li == "1")
+            {
+                ifshowscale.Checked = true;
+            }
+            li = InsertLineInFile("ifhishvonitmasbutton=", "1");
+            if (li == "1")
+            {
+                ifhishvonitmasbutton.Checked = true;
+            }
+
+            li = InsertLineInFile("ifroundhalf=", "1");
+            if (li == "1")
+            {
+                ifroundhalf.Checked = true;
+            }
+            
+            
+            li = InsertLineInFile("ifmanagerhanaha=", "1");
+            if (li == "1")
+            {
+                ifmanagerhanaha.Checked = true;
+            }
+            li = InsertLineInFile("scalemodel=", "1");
+            // A value that is not a number throws FormatException, and this method does not catch
+            // it. An index outside the combo's item range throws ArgumentOutOfRangeException. The
+            // same applies to sortby below.
+            scalemodel.SelectedIndex = System.Convert.ToInt32(li);
+            
+            li = InsertLineInFile("etsmotsrem=", "0");
+            if (li == "1")
+            {
+                etsmotsrem.Checked = true;
+            }
+
+            // Stored values 1 and 2 both select index 1. Any other value keeps the index 0 set at
+            // the top of the method.
+            li = InsertLineInFile("ismokhran=", "0");
+            if (li == "1")
+            {
+                ismokhran.SelectedIndex = 1;
+            }
+            if (li == "2")
+            {
+                ismokhran.SelectedIndex =1;
+            }
+            li = InsertLineInFile("deletepro=", "0");
+            if (li == "1")
+            {
+                deletepro.Checked = true;
+            }
+            li = InsertLineInFile("deletetable=", "0");
+            if (li == "1")
+            {
+                deletetable.Checked = true;
+            }
+            printer2.Text = InsertLineInFile("printer2=", "Cash");
+            li = InsertLineInFile("lhsomtshlom=", "0");
+            if (li == "1")
+            {
+                lhsomtshlom.Checked = true;
+            }
+            li = InsertLineInFile("iftableopen=", "0");
+            if (li == "1")
+            {
+                iftableopen.Checked = true;
+            }
+            li = InsertLineInFile("ifautobackup=", "0");
+            if (li == "1")
+            {
+                ifautobackup.Checked = true;
+            }
+            li = InsertLineInFile("sortby=", "0");
+            sortby.SelectedIndex = System.Convert.ToInt32(li);
+            SMSkey.Text = InsertLineInFile("SMSkey=", "");
+            SMSuser.Text = InsertLineInFile("SMSuser=", "");
+            SMSpassword.Text = InsertLineInFile("SMSpassword=", "");
+            SMSsender.Text = InsertLineInFile("SMSsender=", "");
+            li = InsertLineInFile("hokbutton=", "1");
+            if (li == "1")
+            {
+                hokbutton.Checked = true;
+            }
+            li = InsertLineInFile("selectworker=", "1");
+            if (li == "1")
+            {
+                selectworker.Checked = true;
+            }
+
+            li = InsertLineInFile("overwritebackup=", "1");
+            if (li == "1")
+            {
+                overwritebackup.Checked = true;
+            }
+            
+            li = InsertLineInFile("perotmaam=", "0");
+            if (li == "1")
+            {
+                perotmaam.Checked = true;
+            }
+            li = InsertLineInFile("motsarnewline=", "1");
+            if (li == "1")
+            {
+                motsarnewline.Checked = true;
+            }
+            li = InsertLineInFile("printcreditafterz=", "1");
+            if (li == "1")
+            {
+                printcreditafterz.Checked = true;
+            }
+            li = InsertLineInFile("pinpad=", "1");
+            if (li == "1")
+            {
+                pinpad.Checked = true;
+            }
+
+           
+
+            li = InsertLineInFile("pinpadcode=", "PINPAD");
+            // The first six characters are dropped, so a stored value such as PINPAD1234 shows
+            // 1234. The fallback PINPAD becomes empty. A value shorter than six characters throws
+            // ArgumentOutOfRangeException.
+            pinpadcode.Text =li.Remove(0,6);
+            li = InsertLineInFile("ifupdatemanager=", "0");
+            if (li == "1")
+            {
+                ifupdatemanager.Checked = true;
+            }
+            li = InsertLineInFile("ifnewcustmanager=", "0");
+            if (li == "1")
+            {
+                ifnewcustmanager.Checked = true;
+            }
+            li = InsertLineInFile("ifnewproduct=", "1");
+            if (li == "1")
+            {
+                ifnewproduct.Checked = true;
+            }
+            li = InsertLineInFile("ifhakafamanagercust=", "0");
+            if (li == "1")
+            {
+                ifhakafamanagercust.Checked = true;
+            }
+            li = InsertLineInFile("ifopencashmanager=", "0");
+            if (li == "1")
+            {
+                ifopencashmanager.Checked = true;
+            }
+            li = InsertLineInFile("barcodektsar=", "0");
+            if (li == "1")
+            {
+                barcodektsar.Checked = true;
+            }
+            mkhermkhera.Text = InsertLineInFile("mkhermkhera=", "12");
+            li = InsertLineInFile("ifa4print=", "0");
+            if (li == "1")
+            {
+                ifa4print.Checked = true;
+            }
+            li = InsertLineInFile("issalok=", "1");
+            if (li == "1")
+            {
+                issalok.Checked = true;
+            }
+            LANG.Text = InsertLineInFile("LANG=", "HE");
+          
+            
+
+            
+            li = InsertLineInFile("Blockprice=", "0");
+            if (li == "1")
+            {
+                Blockprice.Checked = true;
+            }
+            li = InsertLineInFile("lhsommkat=", "1");
+            if (li == "1")
+            {
+                lhsommkat.Checked = true;
+            }
+            
+            TipMkat.Text = InsertLineInFile("TipMkat=", "0");
+            SodexoRestaurantID.Text = InsertLineInFile("SodexoRestaurantID=", "");
+            SodewxoPosID.Text = InsertLineInFile("SodewxoPosID=", "");
+            SodexoCustId.Text = InsertLineInFile("SodexoCustId=", "");
+            li = InsertLineInFile("lhsompret=", "0");
+            if (li == "1")
+            {
+                lhsompret.Checked = true;
+            }
+          
+            li = InsertLineInFile("movetableprint=", "0");
+            if (li == "1")
+            {
+                movetableprint.Checked = true;
+            }
+
+            li = InsertLineInFile("shobarashrayprint=", "1");
+            if (li == "1")
+            {
+                shobarashrayprintBtn.Checked = true;
+            }
+            li = InsertLineInFile("SaveProInFaltureSystem=", "0");
+            if (li == "1")
+            {
+                SaveProInFaltureSystem.Checked = true;
+            }
+            li = InsertLineInFile("iftableisbusy=", "0");
+            if (li == "1")
+            {
+                tableisbusy.Checked = true;
+            }
+            li = InsertLineInFile("ifZPrinProducts=", "0");
+            if (li == "1")
+            {
+                ifzprinproducts.Checked = true;
+            }
+
+            li = InsertLineInFile("IfShowBonWindows=", "1");
+            if (li == "1")
+            {
+                IfShowBonWindows.Checked = true;
+            }
+
+
+
+            
+            // Only the values 0, 1 and 2 change the selection. Anything else keeps index 0, which
+            // was set at the top of the method.
+            li = InsertLineInFile("ashraycompany=", "0");
+            if (li == "0")
+            {
+                comboBox1.SelectedIndex = 0;
+            }
+            if (li == "1")
+            {
+                comboBox1.SelectedIndex = 1;
+            }
+            if (li == "2")
+            {
+                comboBox1.SelectedIndex = 2;
+            }
+
+
+
+
+            WisepayPinPad_Address.Text = InsertLineInFile("WisepayPinPad_Address=", "");
+           WisepayPinPad_Pincode.Text = InsertLineInFile("WisepayPinPad_Pincode=", "");
+
+
+           sqlupdate.Text = InsertLineInFile("SqlUpdateVer=", "01012010");
+
+           li = InsertLineInFile("ifclosezwithsal=", "0");
+           if (li == "1")
+           {
+               ifclosezwithsal.Checked = true;
+           }
+           li = InsertLineInFile("selectPRO=", "1");
+           if (li == "1")
+           {
+               selectPRO.Checked = true;
+           }
+           li = InsertLineInFile("hakafasendmail=", "0");
+           if (li == "1")
+           {
+               hakafamail.Checked = true;
+           }
+           li = InsertLineInFile("lockupdatepro=", "0");
+           if (li == "1")
+           {
+               LockUpdatePro.Checked = true;
+           }
+           apikey.Text = InsertLineInFile("apikey=", "");
+           siteId.Text = InsertLineInFile("siteId=", "");
+           li = InsertLineInFile("CurrentYetranotzero=", "0");
+           if (li == "1")
+           {
+               CurrentYetranotzero.Checked = true;
+           }
+
+           TIP.Text = InsertLineInFile("TIPORSERVICE=", "טיפ");
+
+
+           li = InsertLineInFile("Blockall=", "0");
+           if (li == "1")
+           {
+               Blockall.Checked = true;
+           }
+
+
+           li = InsertLineInFile("TableOrder=", "0");
+           if (li == "1")
+           {
+               TableOrder.Checked = true;
+           }
+
+
+           deletetableprinter.Text = InsertLineInFile("deletetableprinter=", "");
+
+
+           li = InsertLineInFile("PtorMaam=", "0");
+           if (li == "1")
+           {
+               ptormaam.Checked = true;
+           }
+           li = InsertLineInFile("lhsombetolmkheratools=", "0");
+           if (li == "1")
+           {
+               lhsombetolmkhera.Checked = true;
+           }
+           li = InsertLineInFile("hanahalmotsar=", "0");
+           if (li == "1")
+           {
+               lhsomhanaha.Checked = true;
+           }
+           li = InsertLineInFile("ExpiredDate=", "0");
+           if (li == "1")
+           {
+               ExpiredDate.Checked = true;
+           }
+           ptehatsholhanprinter.Text = InsertLineInFile("ptehatsholhan=", "");
+           li = InsertLineInFile("hafekkabala=", "0");
+           if (li == "1")
+           {
+               hafekkabala.Checked = true;
+           }
+           
+           li = InsertLineInFile("printyetra=", "0");
+           if (li == "1")
+           {
+               printyetra.Checked = true;
+           }
+           li = InsertLineInFile("autoworkerinkopa=", "0");
+           if (li == "1")
+           {
+               autoworkerinkopa.Checked = true;
+           }
+           li= InsertLineInFile("neholvats=", "0");
+           if (li == "1")
+           {
+               neholvats.Checked = true;
+           }
+
+
+            // The timeout here is 3 seconds, so a station without a reachable server still opens
+            // the form after a short wait. The failure is only reported in a message box.
+            try
+            {
+                using (SqlConnection sqlconn = new SqlConnection("Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false;" +
+                            " user id='" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true; Connection Timeout=3"))
+                {
+                    sqlconn.Open();
+
+                    string query = "SELECT Bid, mezoman_pteha FROM main_configurator WHERE kopaid = @kopaid";
+                    using (SqlCommand sqlCmd = new SqlCommand(query, sqlconn))
+                    {
+                        // Set the kopaid parameter
+                        sqlCmd.Parameters.Add("@kopaid", SqlDbType.NVarChar).Value = kopaid.Text;
+
+                        using (SqlDataReader dr = sqlCmd.ExecuteReader())
+                        {
+                            // Only the first row for this kopaid is used.
+                            if (dr.Read())
+                            {
+                                screen = Convert.ToInt32(dr["Bid"]);
+                                // A DBNull in either column makes Convert throw, and the catch
+                                // below reports that as a general error. A value outside the
+                                // NumericUpDown's Minimum and Maximum throws
+                                // ArgumentOutOfRangeException.
+                                mezoman_pteha.Value = Convert.ToDecimal(dr["mezoman_pteha"]);
+                                // Bid equal to 1 checks the box. Any other number clears it.
+                                backscreen.Checked = screen == 1;
+                            }
+                            else
+                            {
+                                MessageBox.Show("No data found for the given kopaid.");
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("An error occurred: " + ex.Message);
+            }
+
+            // These keys are read after the database block, so they still load when the query
+            // fails.
+            HatUsername.Text = InsertLineInFile("HatUsername=", "");
+            HatPassword.Text = InsertLineInFile("HatPassword=", "");
+
+            TipAhoz.Text = InsertLineInFile("TipAhoz=", "0");
+
+            LoadSoftwareVersion();
+        }
+
+
+
+        /// <summary>
+        /// Writes one appSettings key to "SELRAVIO.exe.config", resolved against the working
+        /// directory. A missing key is added, and an existing key has its value replaced.
+        /// </summary>
+        public void AddUpdateAppSettings(string key, string value)
+        {
+            try
+            {
+                string exeConfigPath = "SELRAVIO.exe.config";
+                var configFile =
+                    ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap() {ExeConfigFilename = exeConfigPath },
+                        ConfigurationUserLevel.None);
+
+                var settings = configFile.AppSettings.Settings;
+                if (settings[key] == null)
+                {
+                    settings.Add(key, value);
+                }
+                else
+                {
+                    settings[key].Value = value;
+                }
+                // Modified mode writes only the changed entries. RefreshSection makes a later
+                // ConfigurationManager read in this process see the new value and not the cached
+                // one.
+                configFile.Save(ConfigurationSaveMode.Modified);
+                ConfigurationManager.RefreshSection(configFile.AppSettings.SectionInformation.Name);
+            }
+            catch (ConfigurationErrorsException ex)
+            {
+                // Only ConfigurationErrorsException is wrapped, and the message keeps just the
+                // inner exception's text. Other exceptions propagate unchanged.
+                throw new Exception("Error writing app settings" + ex.InnerException?.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Overwrites the second line of update/update.txt with the given version. This is the same
+        /// line that LoadSoftwareVersion displays, although the path is spelled differently from
+        /// the one LoadSoftwareVersion reads.
+        /// </summary>
+        private void UpdateVersionInFile(string newVersion)
+        {
+            try
+            {
+                // Path to the version file
+                string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update/update.txt");
+
+                // Check if the file exists
+                if (File.Exists(filePath))
+                {
+                    // Read all lines from the file
+                    string[] lines = File.ReadAllLines(filePath);
+
+                    // Update the second line with the new version number
+                    lines[1] = newVersion;
+
+                    // Write the updated lines back to the file
+                    File.WriteAllLines(filePath, lines);
+
+                    // Failures go only to the console, so a Windows Forms user sees nothing. A
+                    // file with fewer than two lines throws IndexOutOfRangeException, which ends
+                    // up in the catch below.
+                    Console.WriteLine("Update version written to update.txt.");
+                }
+                else
+                {
+                    // File not found
+                    Console.WriteLine("update.txt file not found.");
+                }
+            }
+            catch (Exception ex)
+            {
+                // Handle errors
+                Console.WriteLine($"Error updating version in update.txt: {ex.Message}");
+            }
+        }
+
+    }
+
+}
