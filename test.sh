@@ -8,6 +8,10 @@ runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.e
 pids=()
 cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; }
 trap cleanup EXIT
+# SQL Server stand-in on port 1433, a fresh database folder each run
+data=$(mktemp -d)
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" --schema 001_setting/schema.sql & pids+=($!)
+for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 passed=0; failed=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
   out=$(xvfb-run -a mono "$runner" "$dll" 2>&1); echo "$out"

@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SELRAVIO.Tests
 {
@@ -21,9 +27,41 @@ namespace SELRAVIO.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "selravio-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "app.txt"), Path.Combine(dir, "app.txt"));
+            foreach (string f in new[] { "app.txt", "SELRAVIO.exe.config" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, f), Path.Combine(dir, f));
             Environment.CurrentDirectory = dir;
             return dir;
+        }
+
+        /// <summary>Runs the action and closes every modal dialog it opens; returns their texts.</summary>
+        public static List<string> Dismiss(Action action)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
+                    seen.Add(text ?? string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>A query against the stand-in's database, as the default app.txt names it.</summary>
+        public static DataTable Query(string sql)
+        {
+            using (var cnn = new SqlConnection("Data Source=localhost; Initial Catalog=SELRAVIO; user id=sa; password=x"))
+            using (var sda = new SqlDataAdapter(sql, cnn))
+            {
+                var dt = new DataTable();
+                sda.Fill(dt);
+                return dt;
+            }
         }
 
         public static bool InFront(Control c) => c.Parent.Controls.GetChildIndex(c) == 0;

@@ -1,4 +1,6 @@
 using setting;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static SELRAVIO.Tests.Helpers;
@@ -7,6 +9,14 @@ namespace SELRAVIO.Tests
 {
     public class SettingsTests
     {
+        static settings Loaded()
+        {
+            WorkDir();
+            var form = new settings();
+            Assert.Empty(Dismiss(() => form.Show()));
+            return form;
+        }
+
         [Fact]
         public void PageButtonsBringTheirPanelToFront()
         {
@@ -18,6 +28,104 @@ namespace SELRAVIO.Tests
                 Assert.True(InFront(Field<Control>(form, "hagdrot")));
                 Click(form, "button1_Click");
                 Assert.True(InFront(Field<Control>(form, "prte_kopa")));
+            }
+        }
+
+        [Fact]
+        public void LoadAndSaveAllSettings()
+        {
+            using (var form = Loaded())
+            {
+                Assert.Equal("localhost", form.server.Text);
+                Assert.Equal("קופאי", Field<TextBox>(form, "workername").Text);
+                Field<TextBox>(form, "workername").Text = "דנה";
+                Field<TextBox>(form, "WisepayPinPad_Address").Text = "127.0.0.1:9000";
+                Field<TextBox>(form, "Pele_termenal").Text = "0962210";
+                Assert.Equal(new[] { "עודכן בהצלחה" }, Dismiss(() => Click(form, "button11_Click")));
+                Assert.Equal(102, File.ReadAllLines("app.txt").Length);
+                Assert.Contains("workername=דנה", File.ReadAllLines("app.txt"));
+                Assert.Contains("127.0.0.1:9000", File.ReadAllText("SELRAVIO.exe.config"));
+                Dismiss(() => Click(form, "button11_Click"));
+                Assert.Equal("0962210", Query("SELECT terminalNumber FROM Pelecard_parameters WHERE kopaid = '1'").Rows.Cast<System.Data.DataRow>().Single()[0]);
+            }
+        }
+
+        [Fact]
+        public void CardTerminalPageLoadsPelecardRow()
+        {
+            using (var form = Loaded())
+            {
+                Field<TextBox>(form, "Pele_user").Text = "pele";
+                Dismiss(() => Click(form, "button11_Click"));
+                Field<TextBox>(form, "Pele_user").Text = "";
+                Click(form, "button3_Click");
+                Assert.Equal("pele", Field<TextBox>(form, "Pele_user").Text);
+                Assert.True(InFront(Field<Control>(form, "msof")));
+            }
+        }
+
+        [Fact]
+        public void BusinessDetailsSaveAndLoad()
+        {
+            using (var form = Loaded())
+            {
+                Dismiss(() => Click(form, "button2_Click"));
+                Field<TextBox>(form, "name").Text = "מסעדת הים";
+                Field<TextBox>(form, "city").Text = "חיפה";
+                Assert.Equal(new[] { "עודכן בהצלחה" }, Dismiss(() => Click(form, "button4_Click_1")));
+                Field<TextBox>(form, "name").Text = "";
+                Assert.Empty(Dismiss(() => Click(form, "button2_Click")));
+                Assert.Equal("מסעדת הים", Field<TextBox>(form, "name").Text);
+                Assert.Equal("חיפה", Field<TextBox>(form, "city").Text);
+                Assert.Equal("חיפה", Query("SELECT xLN04 FROM Main_Configurator WHERE kopaid = '1'").Rows[0][0]);
+            }
+        }
+
+        [Fact]
+        public void ScalePresetsSaveAndLoad()
+        {
+            using (var form = Loaded())
+            {
+                var grid = Field<DataGridView>(form, "dataGridView3");
+                Click(form, "button6_Click");
+                grid.Rows.Add("מאזניים 1", "10.0.0.5");
+                Assert.Empty(Dismiss(() => Click(form, "button20_Click")));
+                grid.Rows.Clear();
+                Click(form, "button6_Click");
+                Assert.Equal("10.0.0.5", grid.Rows[0].Cells[1].Value);
+            }
+        }
+
+        [Fact]
+        public void RestaurantAreasTablesAndPrinters()
+        {
+            using (var form = Loaded())
+            {
+                var areas = Field<DataGridView>(form, "dataGridView1");
+                var tables = Field<DataGridView>(form, "dataGridView2");
+                var printers = Field<DataGridView>(form, "dataGridView4");
+                var area = new ezor(form);
+                area.textBox1.Text = "גן";
+                Click(area, "button1_Click");
+                Assert.Equal("גן", areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[1].Value);
+                int areaId = (int)areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[0].Value;
+
+                var table = new table(form) { ezor = areaId };
+                Call(table, "table_Load", null, System.EventArgs.Empty);
+                table.textBox1.Text = "17";
+                Click(table, "button2_Click");
+                Assert.Contains(tables.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[0].Value, 17) && Equals(r.Cells[1].Value, areaId));
+
+                var printer = new kopa2016.printers(form);
+                printer.textBox1.Text = "מטבח";
+                printer.printer.Text = "PDF";
+                Click(printer, "button1_Click");
+                Assert.Equal("מטבח", printers.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[2].Value);
+
+                int before = Query("SELECT * FROM printers").Rows.Count;
+                printers.CurrentCell = printers.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[0];
+                Click(form, "button17_Click");
+                Assert.Equal(before - 1, Query("SELECT * FROM printers").Rows.Count);
             }
         }
     }
