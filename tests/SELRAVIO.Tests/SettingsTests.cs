@@ -128,5 +128,64 @@ namespace SELRAVIO.Tests
                 Assert.Equal(before - 1, Query("SELECT * FROM printers").Rows.Count);
             }
         }
+    
+        [Fact]
+        public void SavedLanguageAndCashierModeComeBackUnchanged()
+        {
+            WorkDir();
+            File.WriteAllLines("app.txt", File.ReadAllLines("app.txt").Select(l => l == "Lang=HE" ? "Lang=EN" : l == "ismokhran=0" ? "ismokhran=3" : l));
+            using (var form = new settings())
+            {
+                Dismiss(() => form.Show());
+                Assert.Equal("EN", Field<ComboBox>(form, "LANG").Text);
+                Assert.Equal(3, Field<ComboBox>(form, "ismokhran").SelectedIndex);
+                Dismiss(() => Click(form, "button11_Click"));
+                Assert.Contains("Lang=EN", File.ReadAllLines("app.txt"));
+                Assert.Contains("ismokhran=3", File.ReadAllLines("app.txt"));
+            }
+        }
+
+        [Fact]
+        public void SaveWritesTheVersionFileThatLoadReads()
+        {
+            string dir = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "UPDATE");
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(Path.Combine(dir, "UPDATE.TXT"), new[] { "SELRAVIO", "1.0" });
+            try
+            {
+                using (var form = Loaded())
+                {
+                    Assert.Equal("1.0", Field<ComboBox>(form, "software").Text);
+                    Field<ComboBox>(form, "software").Text = "2.5";
+                    Dismiss(() => Click(form, "button11_Click"));
+                }
+                using (var form = Loaded())
+                    Assert.Equal("2.5", Field<ComboBox>(form, "software").Text);
+            }
+            finally { Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void PrinterGridKeepsAllPrintersAfterDeleteAndNamesAreListedOnce()
+        {
+            using (var form = Loaded())
+            {
+                var grid = Field<DataGridView>(form, "dataGridView4");
+                foreach (var name in new[] { "בר", "גריל" })
+                {
+                    var p = new kopa2016.printers(form);
+                    p.textBox1.Text = name;
+                    p.printer2.Text = "PDF2-" + name;
+                    Click(p, "button1_Click");
+                }
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Click(form, "button17_Click");
+                var last = grid.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow);
+                Assert.Equal("PDF2-גריל", last.Cells[3].Value);
+                form.button7.PerformClick();
+                form.button7.PerformClick();
+                Assert.Equal(Query("SELECT name FROM printers").Rows.Count, Field<ComboBox>(form, "deletetableprinter").Items.Count);
+            }
+        }
     }
 }

@@ -70,7 +70,7 @@ namespace setting
                 // Example: app.txt becomes app(<timestamp>).txt. path1 is empty because "app.txt"
                 // has no directory part, so Path.Combine returns the bare name and the copy stays
                 // in the working directory.
-                string tempFileName = string.Format("{0}({1})", filename1, DateTime.Now.ToString("ddMMhhMMss"));
+                string tempFileName = string.Format("{0}({1})", filename1, DateTime.Now.ToString("ddMMyyyyHHmmssfff"));
                 newFullPath1 = Path.Combine(path1, tempFileName + extension1);
 
                 File.Move("app.txt", newFullPath1);
@@ -666,6 +666,7 @@ END", cnn);
                     // deletetableprinter= in app.txt.
                     SqlDataReader reader2 = Command.ExecuteReader();
                     Command.CommandType = CommandType.Text;
+                    deletetableprinter.Items.Clear();
                     while (reader2.Read())
                     {
                         deletetableprinter.Items.Add(reader2["name"].ToString());

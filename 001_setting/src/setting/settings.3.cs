@@ -28,8 +28,8 @@ namespace setting
                 pp.printer4.Items.Add(printer);
 
             pp.isupdate = 1;
-            // Cells 0–2 hold id, printer and name as filled by update(). update() never sets cells
-            // 3–5, so their values come from however the grid's columns were defined.
+            // Cells 0–5 hold id, printer, name, printer2, printer3 and printer4 as filled by
+            // button7_Click_1 and update().
             pp.id = Convert.ToInt32(dataGridView4.CurrentRow.Cells[0].Value);
             pp.textBox1.Text = dataGridView4.CurrentRow.Cells[2].Value.ToString();
             pp.printer.Text = dataGridView4.CurrentRow.Cells[1].Value.ToString();
@@ -141,6 +141,9 @@ namespace setting
                             dataGridView4.Rows[n].Cells[0].Value = dt.Rows[currentRow]["id"];
                             dataGridView4.Rows[n].Cells[1].Value = dt.Rows[currentRow]["printer"];
                             dataGridView4.Rows[n].Cells[2].Value = dt.Rows[currentRow]["name"];
+                            dataGridView4.Rows[n].Cells[3].Value = dt.Rows[currentRow]["printer2"];
+                            dataGridView4.Rows[n].Cells[4].Value = dt.Rows[currentRow]["printer3"];
+                            dataGridView4.Rows[n].Cells[5].Value = dt.Rows[currentRow]["printer4"];
                         }
 
                     }

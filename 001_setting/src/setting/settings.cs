@@ -595,8 +595,8 @@ namespace setting
                 etsmotsrem.Checked = true;
             }
 
-            // Stored values 1 and 2 both select index 1. Any other value keeps the index 0 set at
-            // the top of the method.
+            // Stored values 1, 2 and 3 select that index. Any other value keeps the index 0 set
+            // at the top of the method.
             li = InsertLineInFile("ismokhran=", "0");
             if (li == "1")
             {
@@ -604,7 +604,11 @@ namespace setting
             }
             if (li == "2")
             {
-                ismokhran.SelectedIndex =1;
+                ismokhran.SelectedIndex =2;
+            }
+            if (li == "3")
+            {
+                ismokhran.SelectedIndex = 3;
             }
             li = InsertLineInFile("deletepro=", "0");
             if (li == "1")
@@ -724,7 +728,7 @@ namespace setting
             {
                 issalok.Checked = true;
             }
-            LANG.Text = InsertLineInFile("LANG=", "HE");
+            LANG.Text = InsertLineInFile("Lang=", "HE");
           
             
 
@@ -994,16 +998,15 @@ namespace setting
         }
 
         /// <summary>
-        /// Overwrites the second line of update/update.txt with the given version. This is the same
-        /// line that LoadSoftwareVersion displays, although the path is spelled differently from
-        /// the one LoadSoftwareVersion reads.
+        /// Overwrites the second line of UPDATE/UPDATE.TXT with the given version. This is the same
+        /// line that LoadSoftwareVersion displays.
         /// </summary>
         private void UpdateVersionInFile(string newVersion)
         {
             try
             {
                 // Path to the version file
-                string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update/update.txt");
+                string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UPDATE", "UPDATE.TXT");
 
                 // Check if the file exists
                 if (File.Exists(filePath))
