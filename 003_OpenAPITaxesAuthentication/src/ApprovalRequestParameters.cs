@@ -789,6 +789,7 @@ namespace OpenAPI.Taxes.Authentication
             itemsListView.TabIndex = 52;
             itemsListView.UseCompatibleStateImageBehavior = false;
             itemsListView.View = View.Details;
+            itemsListView.Columns.Add("פריטים", 390);
             // 
             // label26
             // 
