@@ -11,6 +11,9 @@ trap cleanup EXIT
 # SQL Server stand-in on port 1433, a fresh database folder each run
 data=$(mktemp -d)
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" --schema 001_setting/schema.sql & pids+=($!)
+# backup upload stand-in for TorsaRex
+export UPLOAD_FOLDER=$(mktemp -d)
+dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_FOLDER" & pids+=($!)
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 passed=0; failed=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do

@@ -24,7 +24,7 @@ namespace TorsaRex
         string backupFolder;
         BackupConfiguration activeConfiguration;
         private System.Windows.Forms.Label connectionInfo;
-        private const string BackupUploadUrl = "https://update.backup-vendor.example/UploadHandler.ashx";
+        private static readonly string BackupUploadUrl = System.Configuration.ConfigurationManager.AppSettings["BackupUploadUrl"] ?? "https://update.backup-vendor.example/UploadHandler.ashx";
         private const string BackupToken = "YOUR_UPLOAD_TOKEN";
         private const int MinimumLocalBackupsToKeep = 6;
         private static readonly TimeSpan StartupGracePeriod = TimeSpan.FromMinutes(2);
