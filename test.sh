@@ -14,6 +14,8 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" --schema 0
 # backup upload stand-in for TorsaRex
 export UPLOAD_FOLDER=$(mktemp -d)
 dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_FOLDER" & pids+=($!)
+# z-credit SOAP stand-in for TelraLio.Service
+dotnet stubs/ZCredit/bin/Debug/net10.0/ZCredit.dll & pids+=($!)
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 passed=0; failed=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do

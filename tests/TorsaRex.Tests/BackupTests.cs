@@ -45,12 +45,13 @@ namespace TorsaRex.Tests
         public void EmptyCustomerPausesTheBackupWithItsMessage()
         {
             WorkDir();
+            int logLength = LogText.Length;
             using (var backup = new Backup())
             {
                 Call(backup, "SchedulerTickSafe");
                 Assert.Contains("הגיבוי מושהה", Field<Label>(backup, "connectionInfo").Text);
-                Assert.Contains("הגיבוי מושהה", LogText);
-                Assert.DoesNotContain("Backup due", LogText);
+                Assert.Contains("הגיבוי מושהה", LogText.Substring(logLength));
+                Assert.DoesNotContain("Backup due", LogText.Substring(logLength));
             }
         }
 

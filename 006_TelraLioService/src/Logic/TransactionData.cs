@@ -70,7 +70,7 @@ namespace TelraLio.Service.Logic
             // Slip is read without a null check, so it must be set before this is called, or a
             // NullReferenceException is thrown.
             return "Validation_Result_Code:" + Validation_Result_Code + ", Validation_Result_Message:" + Validation_Result_Message + ", Track2:" + track2 + ", " +
-                   "CardNumber:" + card + ", ExpDate_MMYY:" + ExpDate_MMYY + " TransactionSum:" + TransactionSum + ", NumOfPayments:" + NumOfPayments + ", " +
+                   "CardNumber:" + card + ", ExpDate_MMYY:" + ExpDate_MMYY + ", TransactionSum:" + TransactionSum + ", NumOfPayments:" + NumOfPayments + ", " +
                    "FirstPaymentSum:" + FirstPaymentSum + ", OtherPaymentsSum:" + OtherPaymentsSum + ", IsRefund:" + IsRefund + ", CurrencyType:" + CurrencyType + ", " +
                    "CreditType:" + CreditType + ", J:" + J + ", IsPointsTransaction:" + IsPointsTransaction + ", PointsSum:" + PointsSum + ", PhoneNumber:" + PhoneNumber + ", HolderID:" + HolderID + ", CVV:" + cvv + ", " +
                    "IsCustomerPresent:" + IsCustomerPresent + ", ExtraData:" + ExtraData + ", CustomerName:" + CustomerName + ", CustomerAddress:" + CustomerAddress + ", CreditClubID:" + CreditClubID + ", AuthNum:" + AuthNum + ", " +
