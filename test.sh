@@ -16,6 +16,8 @@ export UPLOAD_FOLDER=$(mktemp -d)
 dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_FOLDER" & pids+=($!)
 # z-credit SOAP stand-in for TelraLio.Service
 dotnet stubs/ZCredit/bin/Debug/net10.0/ZCredit.dll & pids+=($!)
+# meal-card SOAP stand-in for the ServiceReference (008)
+dotnet stubs/MealCard/bin/Debug/net10.0/MealCard.dll & pids+=($!)
 for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
 passed=0; failed=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
@@ -26,5 +28,10 @@ for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
   [ -n "$line" ] || { failed=$((failed+1)); continue; }
   passed=$((passed+t-f)); failed=$((failed+f+e))
 done
+# the .NET part (008) runs with dotnet test
+out=$(dotnet test tests/ServiceReference.Tests --no-build 2>&1); echo "$out"
+line=$(echo "$out" | grep -E "(Passed|Failed)!" | tail -1)
+if [ -z "$line" ]; then failed=$((failed+1)); else
+  passed=$((passed+$(echo "$line" | sed -E 's/.*Passed: *([0-9]+).*/\1/'))); failed=$((failed+$(echo "$line" | sed -E 's/.*Failed: *([0-9]+).*/\1/'))); fi
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]
