@@ -6,15 +6,18 @@ namespace SELRAVIO
     static class Program
     {
         /// <summary>
-        /// SELRAVIO.exe opens the settings window. Both it and app.txt are read from the working
-        /// directory.
+        /// SELRAVIO.exe opens the settings window; SELRAVIO.exe &lt;customer number&gt; opens the
+        /// customer screen of that customer. app.txt is read from the working directory.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new setting.settings());
+            if (args.Length > 0)
+                Application.Run(new nehol.prte_lkoah(int.Parse(args[0])));
+            else
+                Application.Run(new setting.settings());
         }
     }
 }

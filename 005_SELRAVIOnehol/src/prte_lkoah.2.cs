@@ -1,18 +1,9 @@
-using SELRAVIO.Classes;
-using SELRAVIO.Finals;
-using SELRAVIO.Helpers;
-using SELRAVIO.Helpers.DataSources;
-using SELRAVIO.Helpers.SmsMessegers;
-using SELRAVIO.Printer;
-using SELRAVIO.Services;
-using SELRAVIO.Util.Ui;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Text.Json;
 using System.Windows.Forms;
 
 namespace SELRAVIO.nehol

@@ -1,11 +1,3 @@
-using Microsoft.Web.WebView2.WinForms;
-using SELRAVIO.Home.Kopaot.Mechiron.finsklim.makor;
-using SELRAVIO.Home.V2;
-using SELRAVIO.MASHA;
-using SELRAVIO.Nehol;
-using SELRAVIO.Nehol.Health.nehol.tor;
-using SELRAVIO.nehol.Messeges;
-using SELRAVIO.nehol.Options;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,9 +8,7 @@ using System.Net.Http;
 using System.Net.Mime;
 using System.Security.AccessControl;
 using System.Security.Cryptography;
-using System.Text.Json;
 using System.Windows.Forms;
-using static SELRAVIO.Nehol.CustomTextConverter;
 
 namespace SELRAVIO.nehol
 {

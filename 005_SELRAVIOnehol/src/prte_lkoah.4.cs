@@ -1,23 +1,13 @@
-using FoxLearn.License;
 using Ashrait.PinPadClient;
-using SELRAVIO.nehol.crdtet;
-using SELRAVIO.nehol.fatora;
-using SELRAVIO.nehol.tnooa;
-using SELRAVIO.services.pos;
-using SELRAVIO.services.pos.contracts.operational;
 using Newtonsoft.Json;
-using PdfiumViewer;
 using QRCoder;
-using Setting;
+using setting;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 using System.Net.Http;
-using SELRAVIO.services.pos.contracts.finance;
 using ClosedXML.Excel;
-using WhatsAppApi;
-using WhatsAppApi.Response;
 using System.Security.Policy;
 
 

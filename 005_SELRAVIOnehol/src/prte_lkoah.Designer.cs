@@ -1,10 +1,8 @@
-using Setting;
+using setting;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
-using Zen.Barcode;
 using System.Windows.Forms;
-using SELRAVIO.OgOnline;
 
 namespace SELRAVIO.nehol
 {
