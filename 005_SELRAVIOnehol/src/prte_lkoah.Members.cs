@@ -16,6 +16,10 @@ namespace SELRAVIO.nehol
         {
             customerNumber = cust_num;
             InitializeComponent();
+            btnReminderAdd.Click += btnReminderAdd_Click;
+            btnReminderEdit.Click += btnReminderEdit_Click;
+            btnReminderComplete.Click += btnReminderComplete_Click;
+            btnReminderRefresh.Click += btnReminderRefresh_Click;
         }
 
         #region Windows Form Designer generated code
