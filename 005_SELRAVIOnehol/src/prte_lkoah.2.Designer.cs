@@ -741,7 +741,7 @@ namespace SELRAVIO.nehol
             // 
             // dateFrom7
             // 
-            this.dateFrom7.AutoSize = true;
+            this.dateFrom7.AutoSize = false;
             this.dateFrom7.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateFrom7.ColumnCount = 1;
             this.dateFrom7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -791,7 +791,7 @@ namespace SELRAVIO.nehol
             // 
             // dateTo7
             // 
-            this.dateTo7.AutoSize = true;
+            this.dateTo7.AutoSize = false;
             this.dateTo7.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateTo7.ColumnCount = 1;
             this.dateTo7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));

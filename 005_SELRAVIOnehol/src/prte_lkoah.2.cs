@@ -1154,7 +1154,7 @@ namespace SELRAVIO.nehol
             // 
             // dateFrom8
             // 
-            dateFrom8.AutoSize = true;
+            dateFrom8.AutoSize = false;
             dateFrom8.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             dateFrom8.ColumnCount = 1;
             dateFrom8.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
@@ -1204,7 +1204,7 @@ namespace SELRAVIO.nehol
             // 
             // dateTo8
             // 
-            dateTo8.AutoSize = true;
+            dateTo8.AutoSize = false;
         }
     }
 }

@@ -326,7 +326,7 @@ namespace SELRAVIO.nehol
             this.dates_groupBox9.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.dates_groupBox9.Size = new System.Drawing.Size(900, 65);
             this.dates_groupBox9.TabIndex = 0;
-            this.dateFrom9.AutoSize = true;
+            this.dateFrom9.AutoSize = false;
             this.dateFrom9.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateFrom9.ColumnCount = 1;
             this.dateFrom9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -367,7 +367,7 @@ namespace SELRAVIO.nehol
             this.motsremdate1.Size = new System.Drawing.Size(200, 25);
             this.motsremdate1.TabIndex = 25;
             this.motsremdate1.Value = new System.DateTime(2016, 12, 5, 0, 0, 0, 0);
-            this.dateTo9.AutoSize = true;
+            this.dateTo9.AutoSize = false;
             this.dateTo9.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateTo9.ColumnCount = 1;
             this.dateTo9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));

@@ -1162,7 +1162,7 @@ namespace SELRAVIO.nehol
             // 
             // dateFrom11
             // 
-            this.dateFrom11.AutoSize = true;
+            this.dateFrom11.AutoSize = false;
             this.dateFrom11.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateFrom11.ColumnCount = 1;
             this.dateFrom11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -1212,7 +1212,7 @@ namespace SELRAVIO.nehol
             // 
             // dateTo11
             // 
-            this.dateTo11.AutoSize = true;
+            this.dateTo11.AutoSize = false;
             this.dateTo11.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.dateTo11.ColumnCount = 1;
             this.dateTo11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));

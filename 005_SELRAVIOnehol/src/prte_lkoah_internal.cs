@@ -752,7 +752,7 @@ namespace SELRAVIO.nehol
             dates_groupBox13.RightToLeft = RightToLeft.Yes;
             dates_groupBox13.Size = new Size(900, 65);
             dates_groupBox13.TabIndex = 0;
-            dateFrom13.AutoSize = true;
+            dateFrom13.AutoSize = false;
             dateFrom13.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             dateFrom13.ColumnCount = 1;
             dateFrom13.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
@@ -793,7 +793,7 @@ namespace SELRAVIO.nehol
             firstdate_ch.Size = new Size(200, 25);
             firstdate_ch.TabIndex = 25;
             firstdate_ch.Value = new DateTime(2016, 12, 5, 0, 0, 0, 0);
-            dateTo13.AutoSize = true;
+            dateTo13.AutoSize = false;
             dateTo13.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             dateTo13.ColumnCount = 1;
             dateTo13.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
