@@ -18,7 +18,14 @@ dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_F
 dotnet stubs/ZCredit/bin/Debug/net10.0/ZCredit.dll & pids+=($!)
 # meal-card SOAP stand-in for the ServiceReference (008)
 dotnet stubs/MealCard/bin/Debug/net10.0/MealCard.dll & pids+=($!)
-for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+# SMTP sink for the customer screen's mail
+export MAIL_FOLDER=$(mktemp -d)
+dotnet stubs/SmtpSink/bin/Debug/net10.0/SmtpSink.dll --folder "$MAIL_FOLDER" & pids+=($!)
+# the pin-pad driver stand-in, built beside SELRAVIO.exe
+export LD_LIBRARY_PATH=$PWD/001_setting/bin/Debug/net48${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}
+for port in 1433 8089 8091 8092 2525; do
+  for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+done
 passed=0; failed=0
 for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
   out=$(xvfb-run -a mono "$runner" "$dll" 2>&1); echo "$out"

@@ -335,19 +335,31 @@ static class Program
             t.Raw(Done(cmdId == 0 ? (ushort)0x01 : (ushort)0x11, cmdId, Math.Max(0, reader.RecordsAffected), token));
             return;
         }
+        var declared = Enumerable.Range(0, reader.FieldCount).Select(i => DeclaredType(db, reader, i)).ToList();
         var rows = new List<object[]>();
         while (reader.Read()) { var r = new object[reader.FieldCount]; reader.GetValues(r); rows.Add(r); }
         var columns = new List<Column>();
         for (int i = 0; i < reader.FieldCount; i++)
-            columns.Add(Column.For(reader.GetName(i), SafeDeclType(reader, i), rows.Select(r => r[i])));
+            columns.Add(Column.For(reader.GetName(i), declared[i], rows.Select(r => r[i])));
         t.ColMetaData(columns);
         foreach (var r in rows) t.Row(columns, r);
         t.Raw(Done(0x11, 0xC1, rows.Count, token));
     }
 
-    static string SafeDeclType(SqliteDataReader r, int i)
+    /// <summary>The declared type of a result column in full, e.g. decimal(18,2), from its table where it has one.</summary>
+    static string DeclaredType(SqliteConnection db, SqliteDataReader reader, int i)
     {
-        try { return r.GetDataTypeName(i); } catch (InvalidOperationException) { return ""; }
+        var schema = reader.GetSchemaTable().Rows[i];
+        string table = schema["BaseTableName"] as string, column = schema["BaseColumnName"] as string;
+        if (!string.IsNullOrEmpty(table) && !string.IsNullOrEmpty(column))
+        {
+            using var pragma = db.CreateCommand();
+            pragma.CommandText = "SELECT type FROM pragma_table_info(@table) WHERE name = @column COLLATE NOCASE";
+            pragma.Parameters.AddWithValue("@table", table);
+            pragma.Parameters.AddWithValue("@column", column);
+            if (pragma.ExecuteScalar() is string type) return type;
+        }
+        try { return reader.GetDataTypeName(i); } catch (InvalidOperationException) { return ""; }
     }
 
     static string Value(string token, Dictionary<string, object> parameters) =>

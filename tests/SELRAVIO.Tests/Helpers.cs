@@ -52,6 +52,46 @@ namespace SELRAVIO.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Runs the action and answers every modal dialog it opens: types <paramref name="text"/> into its
+        /// text box (an input box) and presses the button of <paramref name="choice"/>; returns their texts.
+        /// </summary>
+        public static List<string> Answer(Action action, DialogResult choice, string text = null)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var all = Descendants(f).ToList();
+                    var message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
+                    seen.Add(message ?? f.Text + "|" + string.Join("|", all.Select(c => c.Text)));
+                    var box = all.OfType<TextBox>().FirstOrDefault();
+                    if (text != null && box != null) box.Text = text;
+                    var button = all.OfType<Button>().FirstOrDefault(b => b.DialogResult == choice);
+                    if (button != null) button.PerformClick();
+                    if (f.Visible) { f.DialogResult = choice; f.Close(); }
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+            return seen;
+        }
+
+        static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+        public static int Exec(string sql, params object[] parameters)
+        {
+            using (var cnn = new SqlConnection("Data Source=localhost; Initial Catalog=SELRAVIO; user id=sa; password=x"))
+            using (var cmd = new SqlCommand(sql, cnn))
+            {
+                cnn.Open();
+                for (int i = 0; i + 1 < parameters.Length; i += 2) cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>A query against the stand-in's database, as the default app.txt names it.</summary>
         public static DataTable Query(string sql)
         {
