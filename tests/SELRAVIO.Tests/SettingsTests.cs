@@ -130,6 +130,22 @@ namespace SELRAVIO.Tests
         }
     
         [Fact]
+        public void TablesDialogSavesTheChangedTable()
+        {
+            WorkDir();
+            Exec("INSERT INTO Kopa_tables (id, Ezor) VALUES (@id, 1)", "@id", 9100);
+            using (var dialog = new resturant())
+            {
+                Call(dialog, "resturant_Load", null, System.EventArgs.Empty);
+                var grid = Field<DataGridView>(dialog, "dataGridView1");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => System.Convert.ToInt32(r.Cells["id"].Value) == 9100);
+                row.Cells["Ezor"].Value = 4;
+                Assert.Equal(new[] { "עודכן בהצלחה" }, Dismiss(() => Click(dialog, "button1_Click")));
+            }
+            Assert.Equal(4, Query("SELECT Ezor FROM Kopa_tables WHERE id = 9100").Rows[0][0]);
+        }
+
+        [Fact]
         public void SavedLanguageAndCashierModeComeBackUnchanged()
         {
             WorkDir();
