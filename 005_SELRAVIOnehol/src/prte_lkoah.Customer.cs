@@ -18,15 +18,21 @@ namespace SELRAVIO.nehol
             return cnn;
         }
 
-        /// <summary>Runs a query with @cust and the given parameters (name, value, name, value…).</summary>
+        /// <summary>A command with @cust and the given parameters (name, value, name, value…).</summary>
+        private SqlCommand Command(SqlConnection cnn, string sql, object[] parameters)
+        {
+            SqlCommand cmd = new SqlCommand(sql, cnn);
+            cmd.Parameters.AddWithValue("@cust", customerNumber);
+            for (int i = 0; i + 1 < parameters.Length; i += 2)
+                cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
+            return cmd;
+        }
+
         private DataTable Query(string sql, params object[] parameters)
         {
             using (SqlConnection cnn = OpenConnection())
-            using (SqlCommand cmd = new SqlCommand(sql, cnn))
+            using (SqlCommand cmd = Command(cnn, sql, parameters))
             {
-                cmd.Parameters.AddWithValue("@cust", customerNumber);
-                for (int i = 0; i + 1 < parameters.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
                 DataTable dt = new DataTable();
                 new SqlDataAdapter(cmd).Fill(dt);
                 return dt;
@@ -36,13 +42,8 @@ namespace SELRAVIO.nehol
         private int Execute(string sql, params object[] parameters)
         {
             using (SqlConnection cnn = OpenConnection())
-            using (SqlCommand cmd = new SqlCommand(sql, cnn))
-            {
-                cmd.Parameters.AddWithValue("@cust", customerNumber);
-                for (int i = 0; i + 1 < parameters.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
+            using (SqlCommand cmd = Command(cnn, sql, parameters))
                 return cmd.ExecuteNonQuery();
-            }
         }
 
         private decimal Scalar(string sql, params object[] parameters)
