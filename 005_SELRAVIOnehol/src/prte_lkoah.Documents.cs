@@ -72,18 +72,21 @@ namespace SELRAVIO.nehol
 
         private void button20_Click(object sender, EventArgs e)
         {
-            Print(sale_windows);
+            Print(sale_windows, "כרטסת לקוח");
         }
 
-        private void Print(DataGridView grid)
+        private void Print(DataGridView grid, string title)
         {
             printGrid = grid;
             printRow = 0;
-            krteset.DocumentName = "כרטסת לקוח " + customerNumber;
+            krteset.DocumentName = title + " " + customerNumber;
             krteset.Print();
         }
 
-        /// <summary>Draws the visible columns of printGrid, one page at a time, right to left.</summary>
+        /// <summary>
+        /// Draws the visible columns of printGrid, one page at a time, right to left; each text is
+        /// drawn at a point, right-aligned to its column by its measured width.
+        /// </summary>
         private void krteset_PrintPage(object sender, PrintPageEventArgs e)
         {
             var columns = printGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
@@ -91,19 +94,20 @@ namespace SELRAVIO.nehol
             float width = area.Width / (float)Math.Max(1, columns.Count), y = area.Top;
             using (Font font = new Font("DejaVu Sans", 9F))
             using (Font bold = new Font("DejaVu Sans", 9F, FontStyle.Bold))
-            using (StringFormat rtl = new StringFormat(StringFormatFlags.DirectionRightToLeft))
             {
                 float line = font.GetHeight(e.Graphics) + 4;
-                e.Graphics.DrawString(krteset.DocumentName + " - " + name.Text, bold, Brushes.Black, new RectangleF(area.Left, y, area.Width, line), rtl);
+                void Cell(string text, Font f, float right) =>
+                    e.Graphics.DrawString(text, f, Brushes.Black, right - e.Graphics.MeasureString(text, f).Width, y);
+                e.Graphics.DrawString(name.Text + " - " + krteset.DocumentName, bold, Brushes.Black, area.Left, y);
                 y += line * 2;
                 for (int i = 0; i < columns.Count; i++)
-                    e.Graphics.DrawString(columns[i].HeaderText, bold, Brushes.Black, new RectangleF(area.Right - (i + 1) * width, y, width, line), rtl);
+                    Cell(columns[i].HeaderText, bold, area.Right - i * width);
                 y += line;
                 while (printRow < printGrid.Rows.Count && y + line <= area.Bottom)
                 {
                     DataGridViewRow row = printGrid.Rows[printRow++];
                     for (int i = 0; i < columns.Count; i++)
-                        e.Graphics.DrawString(Convert.ToString(row.Cells[columns[i].Index].Value), font, Brushes.Black, new RectangleF(area.Right - (i + 1) * width, y, width, line), rtl);
+                        Cell(Convert.ToString(row.Cells[columns[i].Index].Value), font, area.Right - i * width);
                     y += line;
                 }
             }
@@ -227,7 +231,7 @@ namespace SELRAVIO.nehol
 
         private void button19_Click(object sender, EventArgs e)
         {
-            Print(prolist);
+            Print(prolist, "מוצרים שרכש לקוח");
         }
 
         /// <summary>Mails the products list as an .xlsx to the customer through the mailSettings of the config.</summary>

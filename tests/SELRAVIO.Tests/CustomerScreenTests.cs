@@ -139,12 +139,6 @@ namespace SELRAVIO.Tests
                 Assert.True(InFront(Field<Control>(form, "productsbox")));
                 Assert.Equal("מקדחה", Field<DataGridView>(form, "prolist").Rows[0].Cells[3].Value);
                 Assert.Equal("4", Text(form, "countpro"));
-
-                string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-                int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").Length : 0;
-                Click(form, "button20_Click");
-                for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++) Thread.Sleep(200);
-                Assert.True(Directory.GetFiles(pdfs, "*.pdf").Length > before, "the ledger was printed to a PDF");
             }
         }
 
@@ -206,6 +200,12 @@ namespace SELRAVIO.Tests
                 Field<TextBox>(form, "textBox1").Text = "מקד";
                 Click(form, "button5_Click");
                 Assert.Equal("500.00", Text(form, "sumpro"));
+
+                string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                int before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").Length : 0;
+                Click(form, "button19_Click");
+                for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++) Thread.Sleep(200);
+                Assert.True(Directory.GetFiles(pdfs, "*.pdf").Length > before, "the list was printed to a PDF");
 
                 Assert.Equal(new[] { "הרשימה נשלחה ל-" + address }, Dismiss(() => Click(form, "button15_Click")));
             }
