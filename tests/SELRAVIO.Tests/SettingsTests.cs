@@ -109,6 +109,10 @@ namespace SELRAVIO.Tests
                 Click(area, "button1_Click");
                 Assert.Equal("גן", areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[1].Value);
                 int areaId = (int)areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[0].Value;
+                var rename = new ezor(form) { id = areaId, isupdate = 1 };
+                rename.textBox1.Text = "גן חורף";
+                Click(rename, "button1_Click");
+                Assert.Equal("גן חורף", areas.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[0].Value, areaId)).Cells[1].Value);
 
                 var table = new table(form) { ezor = areaId };
                 Call(table, "table_Load", null, System.EventArgs.Empty);
