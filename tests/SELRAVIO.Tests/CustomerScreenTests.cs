@@ -106,7 +106,7 @@ namespace SELRAVIO.Tests
                 Field<TextBox>(form, "heskaem").Text = "10% הנחה על כל הקניות";
                 Dismiss(() => Click(form, "button4_Click"));
             }
-            var row = Query("SELECT fname, saveas, ashrai, heskaem FROM customers WHERE cust_num = " + cust).Rows[0];
+            var row = Query("SELECT fname, saveas, ashrai, heskaem FROM customers WHERE cust_num = @cust", "@cust", cust).Rows[0];
             Assert.Equal("רונית", row["fname"]);
             Assert.Equal(700m, row["ashrai"]);
             Assert.Equal("10% הנחה על כל הקניות", row["heskaem"]);
@@ -163,16 +163,16 @@ namespace SELRAVIO.Tests
                 }
                 list.Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells[1].Value <= 23).ToList().ForEach(r => r.Cells[0].Value = true);
                 Assert.Contains("150.00", Dismiss(() => Click(form, "hamara_Click")).Single());
-                var invoice = Query("SELECT total, status FROM documents WHERE asmtype = 1 AND cust_id = " + cust).Rows.Cast<DataRow>().Single();
+                var invoice = Query("SELECT total, status FROM documents WHERE asmtype = 1 AND cust_id = @cust", "@cust", cust).Rows.Cast<DataRow>().Single();
                 Assert.Equal(150m, invoice["total"]);
-                Assert.Equal(2, Query("SELECT * FROM documents WHERE asmtype = 3 AND status = 1 AND asmnum IN (21, 22) AND cust_id = " + cust).Rows.Count);
+                Assert.Equal(2, Query("SELECT * FROM documents WHERE asmtype = 3 AND status = 1 AND asmnum IN (21, 22) AND cust_id = @cust", "@cust", cust).Rows.Count);
 
                 status.SelectedIndex = 3;
                 list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells[1].Value == 23).Cells[1];
                 Assert.Equal(new[] { "ניתן לבטל רק תעודה פתוחה" }, Dismiss(() => Click(form, "btol_taoda_Click")));
                 list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells[1].Value == 25).Cells[1];
                 Assert.Equal(new[] { "תעודת המשלוח בוטלה" }, Dismiss(() => Click(form, "btol_taoda_Click")));
-                Assert.Equal(2, Convert.ToInt32(Query("SELECT status FROM documents WHERE asmtype = 3 AND asmnum = 25 AND cust_id = " + cust).Rows[0][0]));
+                Assert.Equal(2, Convert.ToInt32(Query("SELECT status FROM documents WHERE asmtype = 3 AND asmnum = 25 AND cust_id = @cust", "@cust", cust).Rows[0][0]));
             }
         }
 
@@ -232,7 +232,7 @@ namespace SELRAVIO.Tests
                 Dismiss(() => Click(form, "button12_Click"));
                 Dismiss(() => Click(form, "button11_Click"));
             }
-            Assert.Equal(2, Query("SELECT * FROM standing_orders WHERE cust_id = " + cust).Rows.Count);
+            Assert.Equal(2, Query("SELECT * FROM standing_orders WHERE cust_id = @cust", "@cust", cust).Rows.Count);
             using (var form = Open(cust))
             {
                 Click(form, "button7_Click");
@@ -291,7 +291,7 @@ namespace SELRAVIO.Tests
                 Click(form, "button8_Click");
                 Assert.Equal("2", Text(form, "label63"));
             }
-            var closed = Query("SELECT worker, cust_mo FROM service_calls WHERE close_d IS NOT NULL AND cust_id = " + cust + " AND worker = '2'").Rows.Cast<DataRow>().Single();
+            var closed = Query("SELECT worker, cust_mo FROM service_calls WHERE close_d IS NOT NULL AND cust_id = @cust AND worker = '2'", "@cust", cust).Rows.Cast<DataRow>().Single();
             Assert.Equal("050-1234567", closed["cust_mo"]);
         }
 
@@ -316,7 +316,7 @@ namespace SELRAVIO.Tests
                 Answer(() => Click(form, "btnWaiterDevices_Click"), DialogResult.OK, "5");
                 Assert.Contains("778899", Answer(() => Click(form, "btnConnectOnlineApp_Click"), DialogResult.OK).Single());
             }
-            var rows = Query("SELECT software, stations, blocked, valid_until FROM licences WHERE cust_id = " + cust + " ORDER BY id").Rows;
+            var rows = Query("SELECT software, stations, blocked, valid_until FROM licences WHERE cust_id = @cust ORDER BY id", "@cust", cust).Rows;
             Assert.True((bool)rows[0]["blocked"]);
             Assert.Equal(DateTime.Today.AddDays(30), rows[1]["valid_until"]);
             Assert.Equal("טאבלט", rows[2]["software"]);
@@ -353,8 +353,8 @@ namespace SELRAVIO.Tests
                 Field<TextBox>(form, "txtcust_note").Text = "לא לתת הקפה";
                 Dismiss(() => Click(form, "button18_Click"));
             }
-            Assert.Equal(1, Query("SELECT * FROM reminders WHERE content = 'להתקשר שוב' AND done = 1 AND cust_id = " + cust).Rows.Count);
-            Assert.Equal("לא לתת הקפה", Query("SELECT cust_note FROM customers WHERE cust_num = " + cust).Rows[0][0]);
+            Assert.Equal(1, Query("SELECT * FROM reminders WHERE content = 'להתקשר שוב' AND done = 1 AND cust_id = @cust", "@cust", cust).Rows.Count);
+            Assert.Equal("לא לתת הקפה", Query("SELECT cust_note FROM customers WHERE cust_num = @cust", "@cust", cust).Rows[0][0]);
         }
 
         [Fact]
@@ -386,7 +386,7 @@ namespace SELRAVIO.Tests
                 Click(form, "button30_Click");
                 Assert.DoesNotContain(Field<DataGridView>(form, "dataGridView4").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[9].Value == "1002");
             }
-            Assert.Equal(3, Convert.ToInt32(Query("SELECT status FROM cheques WHERE cheque_num = '1002' AND cust_id = " + cust).Rows[0][0]));
+            Assert.Equal(3, Convert.ToInt32(Query("SELECT status FROM cheques WHERE cheque_num = '1002' AND cust_id = @cust", "@cust", cust).Rows[0][0]));
         }
     }
 }

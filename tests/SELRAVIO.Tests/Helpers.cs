@@ -93,11 +93,12 @@ namespace SELRAVIO.Tests
         }
 
         /// <summary>A query against the stand-in's database, as the default app.txt names it.</summary>
-        public static DataTable Query(string sql)
+        public static DataTable Query(string sql, params object[] parameters)
         {
             using (var cnn = new SqlConnection("Data Source=localhost; Initial Catalog=SELRAVIO; user id=sa; password=x"))
             using (var sda = new SqlDataAdapter(sql, cnn))
             {
+                for (int i = 0; i + 1 < parameters.Length; i += 2) sda.SelectCommand.Parameters.AddWithValue((string)parameters[i], parameters[i + 1]);
                 var dt = new DataTable();
                 sda.Fill(dt);
                 return dt;
