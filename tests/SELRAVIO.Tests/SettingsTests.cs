@@ -104,26 +104,29 @@ namespace SELRAVIO.Tests
                 var areas = Field<DataGridView>(form, "dataGridView1");
                 var tables = Field<DataGridView>(form, "dataGridView2");
                 var printers = Field<DataGridView>(form, "dataGridView4");
-                var area = new ezor(form);
-                area.textBox1.Text = "גן";
-                Click(area, "button1_Click");
+                // The area dialog as the page opens it: modal, answered with a name and its add button.
+                Answer(() => Click(form, "button9_Click_1"), DialogResult.None, "גן");
+                Application.DoEvents();
                 Assert.Equal("גן", areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[1].Value);
                 int areaId = (int)areas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[0].Value;
                 var rename = new ezor(form) { id = areaId, isupdate = 1 };
                 rename.textBox1.Text = "גן חורף";
                 Click(rename, "button1_Click");
+                Application.DoEvents();
                 Assert.Equal("גן חורף", areas.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[0].Value, areaId)).Cells[1].Value);
 
                 var table = new table(form) { ezor = areaId };
                 Call(table, "table_Load", null, System.EventArgs.Empty);
                 table.textBox1.Text = "17";
                 Click(table, "button2_Click");
+                Application.DoEvents();
                 Assert.Contains(tables.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells[0].Value, 17) && Equals(r.Cells[1].Value, areaId));
 
                 var printer = new kopa2016.printers(form);
                 printer.textBox1.Text = "מטבח";
                 printer.printer.Text = "PDF";
                 Click(printer, "button1_Click");
+                Application.DoEvents();
                 Assert.Equal("מטבח", printers.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow).Cells[2].Value);
 
                 int before = Query("SELECT * FROM printers").Rows.Count;
@@ -197,6 +200,7 @@ namespace SELRAVIO.Tests
                     p.textBox1.Text = name;
                     p.printer2.Text = "PDF2-" + name;
                     Click(p, "button1_Click");
+                    Application.DoEvents();
                 }
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Click(form, "button17_Click");

@@ -32,7 +32,8 @@ namespace setting
                 cmd.Parameters.AddWithValue("@id", id);
                 cmd.ExecuteNonQuery();
             }
-            owner.button7.PerformClick();
+            // The owner's button takes the click once this dialog's modal loop has ended.
+            owner.BeginInvoke(new Action(owner.button7.PerformClick));
             this.Close();
         }
 

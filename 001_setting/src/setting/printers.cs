@@ -38,7 +38,8 @@ namespace kopa2016
                 cmd.Parameters.AddWithValue("@id", id);
                 cmd.ExecuteNonQuery();
             }
-            owner.button7.PerformClick();
+            // The owner's button takes the click once this dialog's modal loop has ended.
+            owner.BeginInvoke(new Action(owner.button7.PerformClick));
             this.Close();
         }
 
