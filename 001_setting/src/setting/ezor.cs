@@ -21,10 +21,8 @@ namespace setting
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string cnnStr = "Data Source='" + owner.server.Text + "'; Initial Catalog='" + owner.catalog.Text + "'; Integrated Security=false; user id= '" + owner.sqluser.Text + "'; password='" + owner.sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
-            using (SqlConnection cnn = new SqlConnection(cnnStr))
+            using (SqlConnection cnn = owner.OpenConnection())
             {
-                cnn.Open();
                 SqlCommand cmd = isupdate == 1
                     ? new SqlCommand("update Kopa_tables_Ezorim set uname=@uname where id = @id", cnn)
                     : new SqlCommand("insert into Kopa_tables_Ezorim (uname) values (@uname)", cnn);

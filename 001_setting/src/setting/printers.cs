@@ -23,10 +23,8 @@ namespace kopa2016
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string cnnStr = "Data Source='" + owner.server.Text + "'; Initial Catalog='" + owner.catalog.Text + "'; Integrated Security=false; user id= '" + owner.sqluser.Text + "'; password='" + owner.sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
-            using (SqlConnection cnn = new SqlConnection(cnnStr))
+            using (SqlConnection cnn = owner.OpenConnection())
             {
-                cnn.Open();
                 SqlCommand cmd = isupdate == 1
                     ? new SqlCommand("update printers set name=@name, printer=@printer, printer2=@printer2, printer3=@printer3, printer4=@printer4 where id = @id", cnn)
                     : new SqlCommand("insert into printers (name, printer, printer2, printer3, printer4) values (@name, @printer, @printer2, @printer3, @printer4)", cnn);

@@ -22,16 +22,9 @@ namespace setting
             InitializeComponent();
         }
 
-        private SqlConnection OpenConnection()
-        {
-            SqlConnection cnn = new SqlConnection("Data Source='" + owner.server.Text + "'; Initial Catalog='" + owner.catalog.Text + "'; Integrated Security=false; user id= '" + owner.sqluser.Text + "'; password='" + owner.sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0");
-            cnn.Open();
-            return cnn;
-        }
-
         private void table_Load(object sender, EventArgs e)
         {
-            using (SqlConnection cnn = OpenConnection())
+            using (SqlConnection cnn = owner.OpenConnection())
             using (SqlDataAdapter sda = new SqlDataAdapter("SELECT id, uname FROM Kopa_tables_Ezorim", cnn))
             {
                 DataTable dt = new DataTable();
@@ -45,7 +38,7 @@ namespace setting
 
         private void button2_Click(object sender, EventArgs e)
         {
-            using (SqlConnection cnn = OpenConnection())
+            using (SqlConnection cnn = owner.OpenConnection())
             {
                 SqlCommand cmd = isupdate == 1
                     ? new SqlCommand("update Kopa_tables set id=@id, Ezor=@Ezor where id = @tableid", cnn)
