@@ -151,6 +151,7 @@ namespace SELRAVIO.nehol
             // open_hov
             // 
             this.open_hov.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.open_hov.AutoSize = true;
             this.open_hov.BackColor = System.Drawing.Color.FromArgb(248, 250, 252);
             this.open_hov.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
             this.open_hov.Location = new System.Drawing.Point(55, 24);
@@ -204,6 +205,7 @@ namespace SELRAVIO.nehol
             // sum
             // 
             this.sum.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.sum.AutoSize = true;
             this.sum.BackColor = System.Drawing.Color.FromArgb(248, 250, 252);
             this.sum.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
             this.sum.Location = new System.Drawing.Point(55, 24);
@@ -258,6 +260,7 @@ namespace SELRAVIO.nehol
             // label58
             // 
             this.label58.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.label58.AutoSize = true;
             this.label58.BackColor = System.Drawing.Color.FromArgb(248, 250, 252);
             this.label58.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
             this.label58.Location = new System.Drawing.Point(55, 24);

@@ -490,6 +490,7 @@ namespace SELRAVIO.nehol
             this.label50.Text = "סה\"כ מוצרים";
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.countpro.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.countpro.AutoSize = true;
             this.countpro.BackColor = System.Drawing.Color.FromArgb(248, 250, 252);
             this.countpro.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
             this.countpro.Location = new System.Drawing.Point(61, 30);
@@ -532,6 +533,7 @@ namespace SELRAVIO.nehol
             this.label52.Text = "סה\"כ מכירות";
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.sumpro.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.sumpro.AutoSize = true;
             this.sumpro.BackColor = System.Drawing.Color.FromArgb(248, 250, 252);
             this.sumpro.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
             this.sumpro.Location = new System.Drawing.Point(61, 30);

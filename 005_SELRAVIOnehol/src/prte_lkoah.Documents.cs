@@ -85,12 +85,15 @@ namespace SELRAVIO.nehol
 
         /// <summary>
         /// Draws the visible columns of printGrid, one page at a time, right to left; each text is
-        /// drawn at a point, right-aligned to its column by its measured width.
+        /// drawn at a point, right-aligned to its column by its measured width. The page is laid out in points,
+        /// on the margin bounds (hundredths of an inch) times 0.72.
         /// </summary>
         private void krteset_PrintPage(object sender, PrintPageEventArgs e)
         {
             var columns = printGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
-            Rectangle area = e.MarginBounds;
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            Rectangle m = e.MarginBounds;
+            RectangleF area = new RectangleF(m.X * 0.72F, m.Y * 0.72F, m.Width * 0.72F, m.Height * 0.72F);
             float width = area.Width / (float)Math.Max(1, columns.Count), y = area.Top;
             using (Font font = new Font("DejaVu Sans", 9F))
             using (Font bold = new Font("DejaVu Sans", 9F, FontStyle.Bold))

@@ -130,6 +130,7 @@ namespace SELRAVIO.nehol
             label64.Text = "רשומות";
             label64.TextAlign = ContentAlignment.MiddleRight;
             label63.Anchor = AnchorStyles.None;
+            label63.AutoSize = true;
             label63.BackColor = Color.FromArgb(248, 250, 252);
             label63.Font = new Font("Segoe UI", 11f, FontStyle.Bold);
             label63.Location = new Point(55, 24);

@@ -1,6 +1,7 @@
 using SELRAVIO.nehol;
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -45,7 +46,10 @@ namespace SELRAVIO.Tests
 
         static string Text(prte_lkoah form, string control) => Field<Control>(form, control).Text;
 
-        static DateTime Day(int month, int day) => new DateTime(DateTime.Today.Year, month, day);
+        /// <summary>A day of a test calendar of 31-day months that starts 100 days before today: every row lies in the past, whatever the day.</summary>
+        static readonly DateTime Start = DateTime.Today.AddDays(-100);
+
+        static DateTime Day(int month, int day) => Start.AddDays((month - 1) * 31 + day - 1);
 
         [Fact]
         public void OpeningShowsTheCustomerAndItsBalance()
@@ -153,6 +157,7 @@ namespace SELRAVIO.Tests
             Document(cust, 25, 3, Day(1, 7), 20);
             using (var form = Open(cust))
             {
+                Field<DateTimePicker>(form, "firstdate").Value = Day(1, 1);
                 var status = Field<ComboBox>(form, "istatus");
                 var list = Field<DataGridView>(form, "deliverylist");
                 foreach (var (index, count, sumTotal) in new[] { (0, "3", "170.00"), (1, "1", "70.00"), (2, "1", "30.00"), (3, "5", "270.00") })
@@ -189,6 +194,7 @@ namespace SELRAVIO.Tests
             Line(33, 1, Day(1, 12), "C3", "פטיש", 80, 1);
             using (var form = Open(cust))
             {
+                Field<DateTimePicker>(form, "motsremdate1").Value = Day(1, 1);
                 Click(form, "button9_Click");
                 Assert.Equal("102", Text(form, "countpro"));
                 Assert.Equal("650.00", Text(form, "sumpro"));
@@ -206,6 +212,13 @@ namespace SELRAVIO.Tests
                 Click(form, "button19_Click");
                 for (int i = 0; i < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs, "*.pdf").Length == before); i++) Thread.Sleep(200);
                 Assert.True(Directory.GetFiles(pdfs, "*.pdf").Length > before, "the list was printed to a PDF");
+                string pdf = Directory.GetFiles(pdfs, "*.pdf").OrderBy(File.GetLastWriteTimeUtc).Last(), page = "";
+                string date = Day(1, 10).ToString("dd/MM/yyyy");
+                for (int i = 0; i < 50 && !(page.Contains(date) && page.Contains("500.00")); i++, Thread.Sleep(200))
+                    using (var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
+                        page = pdftotext.StandardOutput.ReadToEnd();
+                Assert.Contains(date, page);
+                Assert.Contains("500.00", page);
 
                 Assert.Equal(new[] { "הרשימה נשלחה ל-" + address }, Dismiss(() => Click(form, "button15_Click")));
             }
@@ -366,10 +379,10 @@ namespace SELRAVIO.Tests
                     "@c", cust, "@d", date, "@due", due, "@n", num, "@a", amount, "@s", status);
             using (var form = Open(cust))
             {
+                Field<DateTimePicker>(form, "firstdate_ch").Value = Day(1, 1);
                 Click(form, "button26_Click");
                 Assert.Equal("2", Text(form, "checks_num"));
                 Assert.Equal("300.00", Text(form, "Total_c"));
-                Field<DateTimePicker>(form, "firstdate_ch").Value = Day(1, 1);
                 Field<DateTimePicker>(form, "secdate_ch").Value = Day(1, 31);
                 Field<ComboBox>(form, "date_search").SelectedIndex = 1;
                 Click(form, "button25_Click");
