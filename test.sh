@@ -2,7 +2,6 @@
 # Builds the suite, starts the stand-ins the tests need, runs every test project, stops the stand-ins.
 set -u
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
 dotnet build SELRAVIO.sln -nologo -v q || exit 1
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 pids=()

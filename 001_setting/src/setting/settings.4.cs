@@ -2868,7 +2868,5 @@ namespace setting
 
 
 
-        #region Windows Form Designer generated code
-        #endregion
     }
 }

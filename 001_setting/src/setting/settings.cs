@@ -128,10 +128,21 @@ namespace setting
         private Button button1;
         private Button button2;
         private Button button3;
+        /// <summary>
+        /// The "settings" page button. Its Click event is wired to button4_Click, not to a handler
+        /// named after it, so renaming a handler has to follow this wiring.
+        /// </summary>
         private Button hagdrotBTN;
+        /// <summary>
+        /// Its Click event is wired to button5_Click. That is a different handler from
+        /// button5_Click_1, which serves the "next" button on hagdrot.
+        /// </summary>
         private Button SMSbtn;
         private Button button6;
         private Button button10;
+        /// <summary>
+        /// Save button. Its Click event is wired to button11_Click.
+        /// </summary>
         private Button button11;
         private TextBox serial;
         private Label label2;
@@ -174,8 +185,16 @@ namespace setting
         private CheckBox overwritebackup;
         private CheckBox ifautobackup;
         private Label label21;
+        /// <summary>
+        /// This box and scalemodel get the form's default font because neither scaleBackup nor
+        /// groupBox10 sets one. That is why they are 21 px high and not 26.
+        /// </summary>
         private ComboBox comport;
         private Label label22;
+        /// <summary>
+        /// Starts as "D:/backup" with forward slashes. Left-to-right is forced so the path does not
+        /// mirror in the RTL form.
+        /// </summary>
         private TextBox backup;
         private CheckBox ifbackup;
         private Label label26;
@@ -196,6 +215,11 @@ namespace setting
         private CheckBox pinpad;
         private TextBox pinpadcode;
         private Label label23;
+        /// <summary>
+        /// Terminal page. groupBox2 (Z Credit), groupBox6 (Dangot) and PeleCardgrp all overlap at
+        /// about (446,53) with the same size. comboBox1 decides which one is shown through
+        /// SelectedIndexChanged.
+        /// </summary>
         private GroupBox msof;
         private CheckBox barcodektsar;
         private CheckBox ifopencashmanager;
@@ -208,6 +232,10 @@ namespace setting
         private CheckBox motsarnewline;
         private CheckBox hokbutton;
         private Label label25;
+        /// <summary>
+        /// Index 0 sorts by item number and index 1 sorts by letters. Reordering the items changes
+        /// what a saved index means.
+        /// </summary>
         private ComboBox sortby;
         private CheckBox iftableopen;
         private CheckBox deletepro;
@@ -227,9 +255,17 @@ namespace setting
         private CheckBox fullscreen;
         private TextBox kopacustid;
         private Label label32;
+        /// <summary>
+        /// The business-details update button. It is wired to button4_Click_1, while button4_Click
+        /// belongs to hagdrotBTN.
+        /// </summary>
         private Button button4;
         private Label label33;
         private ComboBox LANG;
+        /// <summary>
+        /// Multiline note field for service calls. It raises textBox1_TextChanged on every
+        /// keystroke.
+        /// </summary>
         private TextBox textBox1;
         private Label label34;
         private Button button5;
@@ -238,6 +274,10 @@ namespace setting
         private CheckBox issalok;
         private CheckBox ifa4print;
         private Label label31;
+        /// <summary>
+        /// Fixed choices 12, 15, 18 and 21. Text can still be typed, because DropDownStyle keeps
+        /// its default.
+        /// </summary>
         private ComboBox mkhermkhera;
         private CheckBox ifupdatemanager;
         private CheckBox lhsomtshlom;
@@ -249,8 +289,17 @@ namespace setting
         private Button button9;
         private Label label37;
         private CheckBox isres;
+        /// <summary>
+        /// Tables grid. It is read-only and users cannot delete rows. IDD is a hidden third column
+        /// that holds the row key, so deletes and edits are done by code and can find the record
+        /// even though the user never sees it.
+        /// </summary>
         private DataGridView dataGridView2;
         private Label label36;
+        /// <summary>
+        /// Areas grid. Its first column holds the area number and its second holds the description.
+        /// Double-click is its only edit path.
+        /// </summary>
         private DataGridView dataGridView1;
         private DataGridViewTextBoxColumn Column4;
         private DataGridViewTextBoxColumn Column3;
@@ -263,9 +312,16 @@ namespace setting
         private GroupBox resturant2;
         private Button button15;
         private Label label45;
+        /// <summary>
+        /// Order printers. Column 0 (ID) is hidden, and so are printers2 to printers4. Only the
+        /// printer and its name show, while handlers can still read all six cells by index.
+        /// </summary>
         public DataGridView dataGridView4;
         private Button button13;
         private Label label41;
+        /// <summary>
+        /// Starts as "3". TipMkat starts as "3" as well.
+        /// </summary>
         private TextBox SodexoCustId;
         private GroupBox groupBox1;
         private CheckBox lhsompret;
@@ -291,10 +347,17 @@ namespace setting
         private CheckBox SaveProInFaltureSystem;
         private CheckBox tableisbusy;
         private Button button19;
+        /// <summary>
+        /// Import and export buttons. They start hidden and only appear if code sets Visible.
+        /// </summary>
         private Button button18;
         public GroupBox groupBox4;
         private CheckBox ifzprinproducts;
         private CheckBox IfShowBonWindows;
+        /// <summary>
+        /// Items by index: 0 is Z Credit, 1 is Dangot and 2 is PeleCard. Their order must match the
+        /// group that the change handler shows.
+        /// </summary>
         private ComboBox comboBox1;
         private GroupBox groupBox6;
         private TextBox WisepayPinPad_Address;
@@ -304,8 +367,16 @@ namespace setting
         private GroupBox groupBox2;
         private Label label40;
         private Label label43;
+        /// <summary>
+        /// Created empty, with width 0. It has text only if other code sets it.
+        /// </summary>
         private Label sqlupdate;
         private CheckBox ifclosezwithsal;
+        /// <summary>
+        /// The item order fixes each option's index: 0 is the prompt text, then swipe at sale
+        /// start, pick from list at sale start, and swipe at till entry. Code that reads
+        /// SelectedIndex depends on this order.
+        /// </summary>
         private ComboBox ismokhran;
         private CheckBox selectPRO;
         private CheckBox hakafamail;
@@ -320,6 +391,10 @@ namespace setting
         private ComboBox TIP;
         private CheckBox Blockall;
         private CheckBox TableOrder;
+        /// <summary>
+        /// Not assigned as the ContextMenuStrip of any control here. It has to be opened from code,
+        /// for example from the tables grid's CellMouseUp handler.
+        /// </summary>
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem ערוךToolStripMenuItem;
         private Label label47;
@@ -333,6 +408,10 @@ namespace setting
         private CheckBox hafekkabala;
         private CheckBox printyetra;
         private CheckBox autoworkerinkopa;
+        /// <summary>
+        /// Opening cash amount with two decimals, from 0 up to 1,000,000, so for example 250.00 is
+        /// stored as is.
+        /// </summary>
         private NumericUpDown mezoman_pteha;
         private Label label49;
         private Label label50;
@@ -340,6 +419,9 @@ namespace setting
         private TextBox HatPassword;
         private TextBox HatUsername;
         private GroupBox groupBox11;
+        /// <summary>
+        /// Label scales. Name and IP are entered straight into the grid, and button20 applies them.
+        /// </summary>
         private DataGridView dataGridView3;
         private GroupBox groupBox10;
         private GroupBox groupBox9;
