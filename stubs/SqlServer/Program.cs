@@ -1,7 +1,8 @@
 // Stand-in for Microsoft SQL Server: a small TDS 7.4 server on port 1433 of this machine that hands the SQL to SQLite.
 // Written from the public MS-TDS and MS-SMP documents. It answers PRELOGIN (no encryption), LOGIN7 (any login),
-// SQL batches and RPC sp_executesql with typed parameters, MARS through SMP, and translates the few T-SQL forms that
-// the suite uses and SQLite lacks. One SQLite file per database in the data folder; a new one is made from the schema.
+// SQL batches and RPC sp_executesql with typed parameters, MARS through SMP, local transactions (BeginTransaction,
+// Commit, Rollback), and translates the few T-SQL forms that the suite uses and SQLite lacks. One SQLite file per
+// database in the data folder; a new one is made from the schema, whose n/varchar(n) columns refuse longer values.
 //   dotnet SqlServer.dll --data <folder> --schema <schema.sql> [--port 1433]
 using System.Globalization;
 using System.Net;
@@ -16,6 +17,9 @@ static class Program
     static string dataDir = "data", schemaFile = "schema.sql";
     static readonly Dictionary<string, SqliteConnection> databases = new(StringComparer.OrdinalIgnoreCase);
     static readonly object dbLock = new();
+    /// <summary>The client whose transaction is open on a database; other clients wait until it ends.</summary>
+    static readonly Dictionary<string, object> transactions = new(StringComparer.OrdinalIgnoreCase);
+    static long transactionId;
 
     static void Main(string[] args)
     {
@@ -47,6 +51,7 @@ static class Program
         using var stream = client.GetStream();
         string database = "master";
         var sessions = new Dictionary<ushort, Session>();
+        var owner = new object();
         try
         {
             var plain = new Session();
@@ -62,7 +67,7 @@ static class Program
                     if (flags == 0x04) { sessions.Remove(sid); SendSmp(stream, 0x04, sid, s, Array.Empty<byte>()); continue; }
                     if (flags != 0x08) continue; // SYN and ACK need no answer
                     s.Received++;
-                    foreach (var reply in Take(payload, s, ref database))
+                    foreach (var reply in Take(payload, s, ref database, owner))
                         SendSmp(stream, 0x08, sid, s, reply);
                 }
                 else
@@ -71,12 +76,19 @@ static class Program
                     int length = (rest[1] << 8) | rest[2];
                     byte[] header = new[] { first }.Concat(rest).ToArray();
                     byte[] body = ReadExact(stream, length - 8);
-                    foreach (var reply in Take(header.Concat(body).ToArray(), plain, ref database))
+                    foreach (var reply in Take(header.Concat(body).ToArray(), plain, ref database, owner))
                         lock (stream) stream.Write(reply);
                 }
             }
         }
         catch (Exception e) when (e is IOException || e is EndOfStreamException || e is SocketException || e is ObjectDisposedException) { }
+        finally
+        {
+            // A client that goes away with its transaction open has it rolled back, as SQL Server does.
+            lock (dbLock)
+                foreach (var open in transactions.Where(kv => kv.Value == owner).ToList())
+                    EndTransaction(open.Key, false);
+        }
     }
 
     static void SendSmp(NetworkStream stream, byte flags, ushort sid, Session s, byte[] data)
@@ -98,7 +110,7 @@ static class Program
     }
 
     /// <summary>Collects one TDS packet; when the message is complete, answers it as packets.</summary>
-    static IEnumerable<byte[]> Take(byte[] packet, Session s, ref string database)
+    static IEnumerable<byte[]> Take(byte[] packet, Session s, ref string database, object owner)
     {
         s.Type = packet[0];
         s.Message.AddRange(packet.Skip(8));
@@ -109,9 +121,9 @@ static class Program
         {
             case 0x12: answer = PreLogin(msg); break;
             case 0x10: answer = Login(msg, ref database); break;
-            case 0x01: answer = Run(database, Encoding.Unicode.GetString(msg, AllHeadersLength(msg), msg.Length - AllHeadersLength(msg)), new(), false); break;
-            case 0x03: answer = Rpc(msg, database); break;
-            case 0x0E: answer = Done(0, 0, 0); break; // transaction manager requests: nothing to do
+            case 0x01: answer = Run(database, Encoding.Unicode.GetString(msg, AllHeadersLength(msg), msg.Length - AllHeadersLength(msg)), new(), false, owner); break;
+            case 0x03: answer = Rpc(msg, database, owner); break;
+            case 0x0E: answer = Transaction(BitConverter.ToUInt16(msg, AllHeadersLength(msg)), database, owner); break;
             default: answer = Done(0x20, 0, 0); break; // attention
         }
         return Packets(answer);
@@ -173,9 +185,48 @@ static class Program
         var t = new Tds(); t.B(token); t.U16(status); t.U16(cmd); t.Raw(BitConverter.GetBytes(rows)); return t.ToArray();
     }
 
+    /// <summary>
+    /// A transaction manager request: TM_BEGIN_XACT (5) begins a transaction on the database, TM_COMMIT_XACT (7) and
+    /// TM_ROLLBACK_XACT (8) end it; answered with the ENVCHANGE that carries the transaction descriptor.
+    /// </summary>
+    static byte[] Transaction(ushort request, string database, object owner)
+    {
+        var t = new Tds();
+        lock (dbLock)
+        {
+            WaitForOtherTransactions(database, owner);
+            if (request == 5 && !transactions.ContainsKey(database))
+            {
+                using (var c = Open(database).CreateCommand()) { c.CommandText = "BEGIN"; c.ExecuteNonQuery(); }
+                transactions[database] = owner;
+                t.EnvChangeBytes(8, BitConverter.GetBytes(++transactionId));
+            }
+            else if ((request == 7 || request == 8) && transactions.ContainsKey(database))
+            {
+                EndTransaction(database, request == 7);
+                t.B(0xE3); t.U16(11); t.B((byte)(request == 7 ? 9 : 10)); t.B(0); t.B(8); t.Raw(BitConverter.GetBytes(transactionId));
+            }
+        }
+        t.Raw(Done(0, 0, 0));
+        return t.ToArray();
+    }
+
+    static void EndTransaction(string database, bool commit)
+    {
+        using (var c = Open(database).CreateCommand()) { c.CommandText = commit ? "COMMIT" : "ROLLBACK"; c.ExecuteNonQuery(); }
+        transactions.Remove(database);
+        Monitor.PulseAll(dbLock);
+    }
+
+    /// <summary>Called holding dbLock: waits while another client's transaction is open on the database.</summary>
+    static void WaitForOtherTransactions(string database, object owner)
+    {
+        while (transactions.TryGetValue(database, out var other) && other != owner) Monitor.Wait(dbLock);
+    }
+
     // ---------------------------------------------------------------- RPC sp_executesql and its parameters
 
-    static byte[] Rpc(byte[] msg, string database)
+    static byte[] Rpc(byte[] msg, string database, object owner)
     {
         int p = AllHeadersLength(msg);
         ushort nameLen = BitConverter.ToUInt16(msg, p); p += 2;
@@ -192,7 +243,7 @@ static class Program
             else if (index > 1) parameters[name] = value;
             index++;
         }
-        return Run(database, sql ?? "", parameters, true);
+        return Run(database, sql ?? "", parameters, true, owner);
     }
 
     static object ReadValue(byte[] m, ref int p)
@@ -277,16 +328,21 @@ static class Program
         c.Open();
         if (fresh && !database.Equals("master", StringComparison.OrdinalIgnoreCase) && File.Exists(schemaFile))
             foreach (string statement in Split(File.ReadAllText(schemaFile)))
-                using (var cmd = c.CreateCommand()) { cmd.CommandText = Translate(statement); cmd.ExecuteNonQuery(); }
+                using (var cmd = c.CreateCommand()) { cmd.CommandText = Translate(Lengths(statement)); cmd.ExecuteNonQuery(); }
         databases[database] = c;
         return c;
     }
 
-    static byte[] Run(string database, string sql, Dictionary<string, object> parameters, bool inProc)
+    /// <summary>A column declared n/varchar(n) or n/char(n) refuses a longer value, as SQL Server does.</summary>
+    static string Lengths(string statement) =>
+        Regex.Replace(statement, @"\b(\w+)\s+n?(?:var)?char\s*\(\s*(\d+)\s*\)", m => $"{m.Value} CHECK (length({m.Groups[1].Value}) <= {m.Groups[2].Value})", RegexOptions.IgnoreCase);
+
+    static byte[] Run(string database, string sql, Dictionary<string, object> parameters, bool inProc, object owner)
     {
         var t = new Tds();
         lock (dbLock)
         {
+            WaitForOtherTransactions(database, owner);
             try
             {
                 var db = Open(database);
