@@ -13,7 +13,7 @@ namespace SELRAVIO.nehol
 
         private SqlConnection OpenConnection()
         {
-            SqlConnection cnn = new SqlConnection("Data Source='" + dataconnection.getserver() + "'; Initial Catalog='" + dataconnection.getcatalog() + "'; Integrated Security=false; user id= '" + dataconnection.getuserid() + "'; password='" + dataconnection.getpassword() + "'; multipleactiveresultsets=true;Connection Timeout=30");
+            SqlConnection cnn = new SqlConnection(setting.settings.ConnectionString(dataconnection.getserver(), dataconnection.getcatalog(), dataconnection.getuserid(), dataconnection.getpassword(), 30));
             cnn.Open();
             return cnn;
         }

@@ -1,6 +1,10 @@
 using setting;
+using System;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 using static SELRAVIO.Tests.Helpers;
@@ -65,6 +69,23 @@ namespace SELRAVIO.Tests
         }
 
         [Fact]
+        public void CardTerminalPageOpensWhenTheServerDoesNotAnswer()
+        {
+            // A server that takes the connection and never answers; it goes away after 30 seconds.
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            using (new System.Threading.Timer(_ => silent.Stop(), null, 30000, System.Threading.Timeout.Infinite))
+            using (var form = Loaded())
+            {
+                form.server.Text = "127.0.0.1," + ((IPEndPoint)silent.LocalEndpoint).Port;
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                Click(form, "button3_Click");
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(25), watch.Elapsed.ToString());
+                Assert.True(InFront(Field<Control>(form, "msof")));
+            }
+        }
+
+        [Fact]
         public void BusinessDetailsSaveAndLoad()
         {
             using (var form = Loaded())
@@ -93,6 +114,10 @@ namespace SELRAVIO.Tests
                 grid.Rows.Clear();
                 Click(form, "button6_Click");
                 Assert.Equal("10.0.0.5", grid.Rows[0].Cells[1].Value);
+                // A name too long for its column fails the save; the presets stored before stay.
+                grid.Rows.Insert(0, new string('א', 101), "10.0.0.6");
+                Assert.NotEmpty(Dismiss(() => Click(form, "button20_Click")));
+                Assert.Equal(new object[] { "10.0.0.5" }, Query("SELECT IP FROM PresetsScales").Rows.Cast<DataRow>().Select(r => r[0]));
             }
         }
 
@@ -153,18 +178,20 @@ namespace SELRAVIO.Tests
         }
 
         [Fact]
-        public void SavedLanguageAndCashierModeComeBackUnchanged()
+        public void SavedLanguageCashierModeAndKeyComeBackUnchanged()
         {
             WorkDir();
-            File.WriteAllLines("app.txt", File.ReadAllLines("app.txt").Select(l => l == "Lang=HE" ? "Lang=EN" : l == "ismokhran=0" ? "ismokhran=3" : l));
+            File.WriteAllLines("app.txt", File.ReadAllLines("app.txt").Select(l => l == "Lang=HE" ? "Lang=EN" : l == "ismokhran=0" ? "ismokhran=3" : l == "SMSkey=" ? "SMSkey=a1b2==" : l));
             using (var form = new settings())
             {
                 Dismiss(() => form.Show());
                 Assert.Equal("EN", Field<ComboBox>(form, "LANG").Text);
                 Assert.Equal(3, Field<ComboBox>(form, "ismokhran").SelectedIndex);
+                Assert.Equal("a1b2==", Field<TextBox>(form, "SMSkey").Text);
                 Dismiss(() => Click(form, "button11_Click"));
                 Assert.Contains("Lang=EN", File.ReadAllLines("app.txt"));
                 Assert.Contains("ismokhran=3", File.ReadAllLines("app.txt"));
+                Assert.Contains("SMSkey=a1b2==", File.ReadAllLines("app.txt"));
             }
         }
 

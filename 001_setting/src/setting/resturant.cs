@@ -21,7 +21,7 @@ namespace setting
 
         private SqlConnection OpenConnection()
         {
-            SqlConnection cnn = new SqlConnection("Data Source='" + dataconnection.getserver() + "'; Initial Catalog='" + dataconnection.getcatalog() + "'; Integrated Security=false; user id= '" + dataconnection.getuserid() + "'; password='" + dataconnection.getpassword() + "'; multipleactiveresultsets=true;Connection Timeout=0");
+            SqlConnection cnn = new SqlConnection(settings.ConnectionString(dataconnection.getserver(), dataconnection.getcatalog(), dataconnection.getuserid(), dataconnection.getpassword(), 15));
             cnn.Open();
             return cnn;
         }

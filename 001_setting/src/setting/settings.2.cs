@@ -27,7 +27,8 @@ namespace setting
                 // to server, catalog, user or password take effect without restarting. A failure
                 // here is swallowed, and the database block further down then fails and shows the
                 // SQL-settings dialog instead.
-                string cnnStr = "Data Source='"+ server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false; user id= '" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
+                string cnnStr = ConnectionString();
+                cnn?.Dispose();
                 cnn = new SqlConnection(cnnStr);
                 if (cnn.State == System.Data.ConnectionState.Open)
                 {
@@ -388,7 +389,8 @@ END", cnn);
             {
                 // The grid is cleared before the query, so repeated clicks do not duplicate rows.
                 dataGridView3.Rows.Clear();
-                string cnnStr = "Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false; user id= '" + sqluser.Text+ "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
+                string cnnStr = ConnectionString();
+                cnn?.Dispose();
                 cnn = new SqlConnection(cnnStr);
                 if (cnn.State == System.Data.ConnectionState.Open)
                 {
@@ -436,20 +438,29 @@ END", cnn);
 
         /// <summary>
         /// Opens the general-options panel and loads the Wisepay fields and, if the connection
-        /// opened, the Pelecard fields for the current kopaid. An open failure here is not caught.
+        /// opened, the Pelecard fields for the current kopaid. An open failure is swallowed, so
+        /// the panel still opens without the Pelecard fields.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            string cnnStr = "Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false; user id= '" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
+            string cnnStr = ConnectionString();
+            cnn?.Dispose();
             cnn = new SqlConnection(cnnStr);
-            if (cnn.State == System.Data.ConnectionState.Open)
+            try
             {
-                cnn.Close();
-                cnn.Open();
+                if (cnn.State == System.Data.ConnectionState.Open)
+                {
+                    cnn.Close();
+                    cnn.Open();
+                }
+                else
+                {
+                    cnn.Open();
+                }
             }
-            else
+            catch
             {
-                cnn.Open();
+
             }
             msof.BringToFront();
             string execAssemblyConfigFile = "SELRAVIO.exe.config";
@@ -648,7 +659,8 @@ END", cnn);
             dataGridView4.Rows.Clear();
             try
             {
-                string cnnStr = "Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false; user id= '" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
+                string cnnStr = ConnectionString();
+                cnn?.Dispose();
                 cnn = new SqlConnection(cnnStr);
                 if (cnn.State == System.Data.ConnectionState.Open)
                 {
@@ -671,6 +683,7 @@ END", cnn);
                     {
                         deletetableprinter.Items.Add(reader2["name"].ToString());
                     }
+                    reader2.Close();
                 }
 
                 using (SqlCommand Command = new SqlCommand("SELECT * FROM Kopa_tables_Ezorim", cnn))

@@ -210,11 +210,11 @@ namespace setting
 
         private void button20_Click(object sender, EventArgs e)
         {
-            string iniciar = $"Data Source='{server.Text}'; Initial Catalog='{catalog.Text}'; Integrated Security=false; "
-                + $"user id= '{sqluser.Text}'; password='{sqlpass.Text}'; multipleactiveresultsets=true;Connection Timeout=0";
+            string iniciar = ConnectionString();
             // This replaces cnn with a connection built from the text fields, and later deletes
             // and update() use it. A newly constructed SqlConnection is closed, so the else branch
             // is the one that runs here.
+            cnn?.Dispose();
             cnn = new SqlConnection(iniciar);
             // reset cnn
             if (cnn.State == System.Data.ConnectionState.Open)
@@ -229,12 +229,13 @@ namespace setting
             // Every preset row is removed before the grid is written back, so saving replaces the
             // whole table with the grid's contents. This delete runs before the try block, so an
             // exception here is not shown by the message box below.
-            var sqlCmd1 = new SqlCommand($"DELETE FROM PresetsScales", cnn);
+            var transaction = cnn.BeginTransaction();
+            var sqlCmd1 = new SqlCommand($"DELETE FROM PresetsScales", cnn, transaction);
             sqlCmd1.ExecuteNonQuery();
             try
             {
-                // Inserts run one at a time with no transaction. If one fails, the rows already
-                // inserted stay and the loop stops.
+                // Inserts run one at a time in the delete's transaction. If one fails, the loop
+                // stops and the whole save is rolled back, so the presets stored before stay.
                 for (int i = 0; i < dataGridView3.Rows.Count; i++)
                 {
                     var name = dataGridView3.Rows[i].Cells[0].Value?.ToString();
@@ -244,7 +245,7 @@ namespace setting
                     // grid's empty new-row line, whose cell values are null.
                     if (!string.IsNullOrWhiteSpace(name) && !string.IsNullOrWhiteSpace(ip))
                     {
-                        using (var cmd2 = new SqlCommand($"INSERT INTO PresetsScales (name, ip) VALUES (@name, @IP)", cnn))
+                        using (var cmd2 = new SqlCommand($"INSERT INTO PresetsScales (name, ip) VALUES (@name, @IP)", cnn, transaction))
                         {
                             cmd2.Parameters.AddWithValue("@name", name);
                             cmd2.Parameters.AddWithValue("@IP", ip);
@@ -252,9 +253,11 @@ namespace setting
                         }
                     }
                 }
+                transaction.Commit();
             }
             catch (Exception ex)
             {
+                transaction.Rollback();
                 MessageBox.Show($"An error occurred: {ex.Message}", "Error", 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -18,16 +18,13 @@ namespace setting
         {
             try
             {
-                // The values are concatenated into the connection string inside single quotes. Any
-                // text box value containing a single quote or a semicolon changes how the string
-                // is parsed. Connection Timeout=0 waits without limit for the server, so this
-                // click can hang the form on an unreachable server. Form1_Load uses a 3-second
-                // timeout instead.
-                string connectionString = "Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false;" +
-                            " user id= '" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true;Connection Timeout=0";
-                // This replaces cnn with a fresh connection, and the object in the field before
-                // this point is never closed here. A new SqlConnection always starts Closed, so
-                // the first branch below is never taken.
+                // The connection string comes from the SQL boxes, each value quoted by the
+                // builder; an unreachable server fails the open after 15 seconds. Form1_Load uses
+                // a 3-second timeout instead.
+                string connectionString = ConnectionString();
+                // This replaces cnn with a fresh connection after closing the one before. A new
+                // SqlConnection always starts Closed, so the first branch below is never taken.
+                cnn?.Dispose();
                 cnn = new SqlConnection(connectionString);
                 if (cnn.State == ConnectionState.Open)
                 {
@@ -38,7 +35,7 @@ namespace setting
 
                 #region prnCFG
 
-                using (SqlCommand sqlCmd = new SqlCommand("SELECT * FROM kopa_prncfg where kopaid = @kopaid", cnn))
+                using (SqlCommand sqlCmd = new SqlCommand("SELECT * FROM kopa_prncfg where kopaid = @kopaid ORDER BY ORD", cnn))
                 {
                     sqlCmd.CommandType = CommandType.Text;
                     sqlCmd.Parameters.Add("@kopaid", SqlDbType.NVarChar).Value = kopaid.Text;
@@ -50,9 +47,8 @@ namespace setting
 
 
                             sda.Fill(dt);
-                            // The business details are read by row position and not by any key
-                            // column. The query has no ORDER BY, so the order the server returns
-                            // decides which value lands in which box. Rows 5 and 6 are skipped.
+                            // The business details are read by row position in ORD order, the
+                            // order in which button4_Click_1 writes them. Rows 5 and 6 are skipped.
                             // Fewer than 9 rows throws IndexOutOfRangeException, and the catch
                             // below turns that into the SQL-settings dialog.
                             name.Text = dt.Rows[0]["txt"].ToString();
@@ -473,10 +469,10 @@ namespace setting
             {
                 if (ln.StartsWith(line))
                 {
-                    // The value is cut at the next '=', so a value that itself contains '=' comes
-                    // back shortened. For example, key=a=b gives a. The prefix always holds an
+                    // Only the first '=' ends the key, so a value that itself contains '=' comes
+                    // back whole. For example, key=a=b gives a=b. The prefix always holds an
                     // '=', so index 1 always exists.
-                    string configvar = ln.Replace("\"", "").Split('=')[1];
+                    string configvar = ln.Replace("\"", "").Split(new[] { '=' }, 2)[1];
                     if (String.IsNullOrEmpty(configvar))
                     {
                         return word;
@@ -993,8 +989,7 @@ namespace setting
             // the form after a short wait. The failure is only reported in a message box.
             try
             {
-                using (SqlConnection sqlconn = new SqlConnection("Data Source='" + server.Text + "'; Initial Catalog='" + catalog.Text + "'; Integrated Security=false;" +
-                            " user id='" + sqluser.Text + "'; password='" + sqlpass.Text + "'; multipleactiveresultsets=true; Connection Timeout=3"))
+                using (SqlConnection sqlconn = new SqlConnection(ConnectionString(3)))
                 {
                     sqlconn.Open();
 
