@@ -91,22 +91,30 @@ namespace OpenAPI.Taxes.Authentication
 
         private void okButton_Click(object sender, EventArgs e)
         {
-            // Every parse runs before DialogResult is set, so text that does not parse throws here
-            // and the dialog does not close with OK.
-            Item = new InvoiceModelItem()
+            // Every parse runs before DialogResult is set, so text that does not parse is reported
+            // and the dialog stays open without an item.
+            try
             {
-                Index = int.Parse(Index.Text),
-                Catalog_ID = Id_Catalog.Text,
-                Category = int.Parse(Category1.SelectedValue.ToString() + Category2.SelectedValue.ToString()),
-                Description = Description.Text,
-                Measure_Unit_Description = Measure_Unit_Description.Text,
-                Quantity = double.Parse(Quantity.Text),
-                Price_Per_Unit = double.Parse(Price_Per_Unit.Text),
-                Discount = double.Parse(Discount.Text),
-                Total_Amount = double.Parse(Amount_Total.Text),
-                VAT_Rate = int.Parse(VAT_Rate.Text),
-                VAT_Amount = double.Parse(Amount_VAT.Text),
-            };
+                Item = new InvoiceModelItem()
+                {
+                    Index = int.Parse(Index.Text),
+                    Catalog_ID = Id_Catalog.Text,
+                    Category = int.Parse(Category1.SelectedValue.ToString() + Category2.SelectedValue.ToString()),
+                    Description = Description.Text,
+                    Measure_Unit_Description = Measure_Unit_Description.Text,
+                    Quantity = double.Parse(Quantity.Text),
+                    Price_Per_Unit = double.Parse(Price_Per_Unit.Text),
+                    Discount = double.Parse(Discount.Text),
+                    Total_Amount = double.Parse(Amount_Total.Text),
+                    VAT_Rate = int.Parse(VAT_Rate.Text),
+                    VAT_Amount = double.Parse(Amount_VAT.Text),
+                };
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                MessageBox.Show("יש להזין מספר בכל שדה מספרי");
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

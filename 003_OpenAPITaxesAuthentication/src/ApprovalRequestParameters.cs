@@ -198,7 +198,7 @@ namespace OpenAPI.Taxes.Authentication
 
         private void addItemButton_Click(object sender, EventArgs e)
         {
-            var form = new AddItemForm();
+            using var form = new AddItemForm();
 
             // A row is added only on OK, so a cancelled dialog leaves the list as it was.
             if (form.ShowDialog() == DialogResult.OK)
@@ -222,7 +222,7 @@ namespace OpenAPI.Taxes.Authentication
             // confirms with OK; on cancel the row keeps its text and Tag.
             var item = lvi.Tag as InvoiceModelItem;
 
-            var form = new AddItemForm(item);
+            using var form = new AddItemForm(item);
 
             if (form.ShowDialog() == DialogResult.OK)
             {

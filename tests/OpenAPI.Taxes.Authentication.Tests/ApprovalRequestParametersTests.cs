@@ -50,6 +50,28 @@ public class ApprovalRequestParametersTests
             Assert.Equal(p.GetValue(invoice), p.GetValue(back));
         Assert.Same(invoice.Items[0], back.Items.Single());
         Assert.Equal("מקדחה 2x100=200", Field<ListView>(control, "itemsListView").Items[0].Text);
+        // A details view shows its rows only under a column.
+        Assert.NotEmpty(Field<ListView>(control, "itemsListView").Columns);
+    }
+
+    [Fact]
+    public void OkWithANonNumberKeepsTheItemDialogOpen()
+    {
+        using var dialog = new AddItemForm(Invoice().Items[0]);
+        dialog.Show();
+        Field<TextBox>(dialog, "Quantity").Text = "שתיים";
+        var shown = new List<string>();
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown.Add(box.Text); box.Close(); }
+        };
+        timer.Start();
+        try { dialog.GetType().GetMethod("okButton_Click", Any).Invoke(dialog, new object[] { null, EventArgs.Empty }); }
+        finally { timer.Dispose(); }
+        Assert.Single(shown);
+        Assert.Null(dialog.Item);
+        Assert.True(dialog.Visible);
     }
 
     [Fact]
