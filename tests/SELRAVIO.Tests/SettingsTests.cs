@@ -45,11 +45,14 @@ namespace SELRAVIO.Tests
                 Field<TextBox>(form, "workername").Text = "דנה";
                 Field<TextBox>(form, "WisepayPinPad_Address").Text = "127.0.0.1:9000";
                 Field<TextBox>(form, "Pele_termenal").Text = "0962210";
+                // Two saves within one second each keep the app.txt before them under its own name.
+                while (DateTime.Now.Millisecond > 50) System.Threading.Thread.Sleep(5);
                 Assert.Equal(new[] { "עודכן בהצלחה" }, Dismiss(() => Click(form, "button11_Click")));
                 Assert.Equal(102, File.ReadAllLines("app.txt").Length);
                 Assert.Contains("workername=דנה", File.ReadAllLines("app.txt"));
                 Assert.Contains("127.0.0.1:9000", File.ReadAllText("SELRAVIO.exe.config"));
                 Dismiss(() => Click(form, "button11_Click"));
+                Assert.Equal(2, Directory.GetFiles(".", "app(*).txt").Length);
                 Assert.Equal("0962210", Query("SELECT terminalNumber FROM Pelecard_parameters WHERE kopaid = '1'").Rows.Cast<System.Data.DataRow>().Single()[0]);
             }
         }
