@@ -1,5 +1,5 @@
-/* Stand-in for the Wisepay pin-pad driver (libWisepayPinPadDriver, a device): the 24 functions that 002's
- * WisepayPinPad.cs imports. Each request leaves one JSON answer in the shape of 002's TransactionData, computed from
+/* Stand-in for the Wisepay pin-pad driver (libWisepayPinPadDriver, a device): the 24 functions that the pin-pad client's
+ * WisepayPinPad.cs imports. Each request leaves one JSON answer in the shape of its TransactionData, computed from
  * the request; IsResponseReady and GetResponse hand it over. J2 (card check) approves a card number that passes the
  * Luhn check and declines (code 4) one that does not; requests before Open2 answer code 1 (not connected).
  *   gcc -shared -fPIC -o libWisepayPinPadDriver.so WisepayPinPadDriver.c

@@ -50,7 +50,7 @@ namespace Ashrait.PinPadClient.Class
         [DllImport("libWisepayPinPadDriver.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern int WisepayPinPad_LastTxnDetails(bool printVoucher, string context);
         [DllImport("libWisepayPinPadDriver.dll", CallingConvention = CallingConvention.Cdecl)]
-        public static extern int WisepayPinPad_ReadCard(string displayMasg, string context);
+        public static extern int WisepayPinPad_ReadCard(string displayMessage, string context);
         /// <summary>
         /// Takes a ulong, which marshals as 64 bits. The native parameter has to be 64 bits wide as
         /// well, or the argument is read wrongly under Cdecl.
@@ -58,12 +58,12 @@ namespace Ashrait.PinPadClient.Class
         [DllImport("libWisepayPinPadDriver.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern int WisepayPinPad_IsResponseReady(ulong msTimeout);
         /// <summary>
-        /// The caller owns the buffer. Size the StringBuilder's capacity to at least resultLenght,
+        /// The caller owns the buffer. Size the StringBuilder's capacity to at least resultLength,
         /// or the native side may write past what was allocated. This method returns nothing, so
         /// check IsResponseReady first to know whether a response is waiting.
         /// </summary>
         [DllImport("libWisepayPinPadDriver.dll", CallingConvention = CallingConvention.Cdecl)]
-        public static extern void WisepayPinPad_GetResponse(StringBuilder result, uint resultLenght);
+        public static extern void WisepayPinPad_GetResponse(StringBuilder result, uint resultLength);
         /// <summary>
         /// Returns void, so the caller gets no sign of whether an ongoing transaction was actually
         /// stopped.

@@ -1,5 +1,3 @@
-using Ashrait.PinPadClient.Class;
-
 namespace Ashrait.PinPadClient.Class
 {
     public static class Message
