@@ -86,7 +86,7 @@ public class ApprovalRequestParametersTests
         WithItemDialog(() => control.GetType().GetMethod("addItemButton_Click", Any).Invoke(control, new object[] { null, EventArgs.Empty }), d =>
         {
             Field<TextBox>(d, "Index").Text = "2";
-            Field<TextBox>(d, "Id_Catalog").Text = "88";
+            Field<TextBox>(d, "Catalog_ID").Text = "88";
             Field<ComboBox>(d, "Category1").SelectedValue = "2";
             Field<ComboBox>(d, "Category2").SelectedValue = "13";
             Field<TextBox>(d, "Description").Text = "התקנה";
@@ -94,9 +94,9 @@ public class ApprovalRequestParametersTests
             Field<TextBox>(d, "Quantity").Text = "3";
             Field<TextBox>(d, "Price_Per_Unit").Text = "50";
             Field<TextBox>(d, "Discount").Text = "0";
-            Field<TextBox>(d, "Amount_Total").Text = "150";
+            Field<TextBox>(d, "Total_Amount").Text = "150";
             Field<TextBox>(d, "VAT_Rate").Text = "18";
-            Field<TextBox>(d, "Amount_VAT").Text = "27";
+            Field<TextBox>(d, "VAT_Amount").Text = "27";
         });
         Assert.Equal("התקנה 3x50=150", list.Items[1].Text);
         Assert.Equal(213, control.GetParams().Items[1].Category);
@@ -106,7 +106,7 @@ public class ApprovalRequestParametersTests
         {
             Assert.Equal("מקדחה", Field<TextBox>(d, "Description").Text);
             Field<TextBox>(d, "Quantity").Text = "4";
-            Field<TextBox>(d, "Amount_Total").Text = "400";
+            Field<TextBox>(d, "Total_Amount").Text = "400";
         });
         Assert.Equal("מקדחה 4x100=400", list.Items[0].Text);
         var edited = control.GetParams().Items[0];

@@ -30,7 +30,7 @@ namespace OpenAPI.Taxes.Authentication
         {
             Index = new TextBox();
             label3 = new Label();
-            Id_Catalog = new TextBox();
+            Catalog_ID = new TextBox();
             label1 = new Label();
             label2 = new Label();
             Description = new TextBox();
@@ -41,11 +41,11 @@ namespace OpenAPI.Taxes.Authentication
             label6 = new Label();
             Discount = new TextBox();
             label7 = new Label();
-            Amount_Total = new TextBox();
+            Total_Amount = new TextBox();
             label8 = new Label();
             VAT_Rate = new TextBox();
             label9 = new Label();
-            Amount_VAT = new TextBox();
+            VAT_Amount = new TextBox();
             label10 = new Label();
             Quantity = new TextBox();
             label12 = new Label();
@@ -72,13 +72,13 @@ namespace OpenAPI.Taxes.Authentication
             label3.TabIndex = 7;
             label3.Text = "מספר שורה במסמך";
             // 
-            // Id_Catalog
+            // Catalog_ID
             // 
-            Id_Catalog.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Id_Catalog.Location = new Point(253, 41);
-            Id_Catalog.Name = "Id_Catalog";
-            Id_Catalog.Size = new Size(286, 23);
-            Id_Catalog.TabIndex = 1;
+            Catalog_ID.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Catalog_ID.Location = new Point(253, 41);
+            Catalog_ID.Name = "Catalog_ID";
+            Catalog_ID.Size = new Size(286, 23);
+            Catalog_ID.TabIndex = 1;
             // 
             // label1
             // 
@@ -166,13 +166,13 @@ namespace OpenAPI.Taxes.Authentication
             label7.TabIndex = 19;
             label7.Text = "הנחת פריט";
             // 
-            // Amount_Total
+            // Total_Amount
             // 
-            Amount_Total.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Amount_Total.Location = new Point(253, 244);
-            Amount_Total.Name = "Amount_Total";
-            Amount_Total.Size = new Size(286, 23);
-            Amount_Total.TabIndex = 9;
+            Total_Amount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Total_Amount.Location = new Point(253, 244);
+            Total_Amount.Name = "Total_Amount";
+            Total_Amount.Size = new Size(286, 23);
+            Total_Amount.TabIndex = 9;
             // 
             // label8
             // 
@@ -200,13 +200,13 @@ namespace OpenAPI.Taxes.Authentication
             label9.TabIndex = 23;
             label9.Text = "שיעור המע\"מ";
             // 
-            // Amount_VAT
+            // VAT_Amount
             // 
-            Amount_VAT.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Amount_VAT.Location = new Point(253, 302);
-            Amount_VAT.Name = "Amount_VAT";
-            Amount_VAT.Size = new Size(286, 23);
-            Amount_VAT.TabIndex = 11;
+            VAT_Amount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            VAT_Amount.Location = new Point(253, 302);
+            VAT_Amount.Name = "VAT_Amount";
+            VAT_Amount.Size = new Size(286, 23);
+            VAT_Amount.TabIndex = 11;
             // 
             // label10
             // 
@@ -286,11 +286,11 @@ namespace OpenAPI.Taxes.Authentication
             Controls.Add(cancelButton);
             Controls.Add(Quantity);
             Controls.Add(label12);
-            Controls.Add(Amount_VAT);
+            Controls.Add(VAT_Amount);
             Controls.Add(label10);
             Controls.Add(VAT_Rate);
             Controls.Add(label9);
-            Controls.Add(Amount_Total);
+            Controls.Add(Total_Amount);
             Controls.Add(label8);
             Controls.Add(Discount);
             Controls.Add(label7);
@@ -301,7 +301,7 @@ namespace OpenAPI.Taxes.Authentication
             Controls.Add(Description);
             Controls.Add(label4);
             Controls.Add(label2);
-            Controls.Add(Id_Catalog);
+            Controls.Add(Catalog_ID);
             Controls.Add(label1);
             Controls.Add(Index);
             Controls.Add(label3);
@@ -317,7 +317,7 @@ namespace OpenAPI.Taxes.Authentication
         #endregion
         private TextBox Index;
         private Label label3;
-        private TextBox Id_Catalog;
+        private TextBox Catalog_ID;
         private Label label1;
         private Label label2;
         private TextBox Description;
@@ -328,11 +328,11 @@ namespace OpenAPI.Taxes.Authentication
         private Label label6;
         private TextBox Discount;
         private Label label7;
-        private TextBox Amount_Total;
+        private TextBox Total_Amount;
         private Label label8;
         private TextBox VAT_Rate;
         private Label label9;
-        private TextBox Amount_VAT;
+        private TextBox VAT_Amount;
         private Label label10;
         private TextBox Quantity;
         private Label label12;

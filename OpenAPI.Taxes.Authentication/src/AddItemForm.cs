@@ -51,7 +51,7 @@ namespace OpenAPI.Taxes.Authentication
         public AddItemForm(InvoiceModelItem item) : this()
         {
             Index.Text = item.Index.ToString();
-            Id_Catalog.Text = item.Catalog_ID;
+            Catalog_ID.Text = item.Catalog_ID;
             // Reverses the encoding in okButton_Click: the first digit selects Category1 and the
             // remaining digits select Category2, so 113 splits into "1" and "13".
             string category = item.Category.ToString();
@@ -73,9 +73,9 @@ namespace OpenAPI.Taxes.Authentication
             Quantity.Text = item.Quantity.ToString();
             Price_Per_Unit.Text = item.Price_Per_Unit.ToString();
             Discount.Text = item.Discount.ToString();
-            Amount_Total.Text = item.Total_Amount.ToString();
+            Total_Amount.Text = item.Total_Amount.ToString();
             VAT_Rate.Text = item.VAT_Rate.ToString();
-            Amount_VAT.Text = item.VAT_Amount.ToString();
+            VAT_Amount.Text = item.VAT_Amount.ToString();
         }
 
         /// <summary>
@@ -98,16 +98,16 @@ namespace OpenAPI.Taxes.Authentication
                 Item = new InvoiceModelItem()
                 {
                     Index = int.Parse(Index.Text),
-                    Catalog_ID = Id_Catalog.Text,
+                    Catalog_ID = Catalog_ID.Text,
                     Category = int.Parse(Category1.SelectedValue.ToString() + Category2.SelectedValue.ToString()),
                     Description = Description.Text,
                     Measure_Unit_Description = Measure_Unit_Description.Text,
                     Quantity = double.Parse(Quantity.Text),
                     Price_Per_Unit = double.Parse(Price_Per_Unit.Text),
                     Discount = double.Parse(Discount.Text),
-                    Total_Amount = double.Parse(Amount_Total.Text),
+                    Total_Amount = double.Parse(Total_Amount.Text),
                     VAT_Rate = int.Parse(VAT_Rate.Text),
-                    VAT_Amount = double.Parse(Amount_VAT.Text),
+                    VAT_Amount = double.Parse(VAT_Amount.Text),
                 };
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)

@@ -12,56 +12,56 @@ namespace OpenAPI.Taxes.Authentication
         #region Private members
 
         private Label label1;
-        private TextBox ID_Invoice;
+        private TextBox Invoice_ID;
         private Label label2;
-        private ComboBox Type_Invoice;
-        private TextBox Number_Vat;
+        private ComboBox Invoice_Type;
+        private TextBox Vat_Number;
         private Label label3;
-        private TextBox Invoice_Reference_Numer;
+        private TextBox Invoice_Reference_Number;
         private Label label4;
-        private TextBox Number_VAT_Customer;
+        private TextBox Customer_VAT_Number;
         private Label label5;
-        private TextBox Name_Customer;
+        private TextBox Customer_Name;
         private Label label6;
-        private TextBox Date_Invoice;
+        private TextBox Invoice_Date;
         private Label label7;
-        private TextBox Date_Issuance_Invoice;
+        private TextBox Invoice_Issuance_Date;
         private Label label8;
-        private TextBox ID_Branch;
+        private TextBox Branch_ID;
         private Label label9;
         private TextBox Accounting_Software_Number;
         private Label label10;
-        private TextBox Key_Software_Client;
+        private TextBox Client_Software_Key;
         private Label label11;
-        private TextBox Discount_Before_Amount;
+        private TextBox Amount_Before_Discount;
         private Label label12;
         private TextBox Discount;
         private Label label13;
-        private TextBox Amount_Payment;
+        private TextBox Payment_Amount;
         private Label label14;
-        private TextBox Amount_VAT;
+        private TextBox VAT_Amount;
         private Label label15;
         private TextBox Payment_Amount_Including_VAT;
         private Label label16;
-        private TextBox Number_License_Vehicle;
+        private TextBox Vehicle_License_Number;
         private Label label17;
         private Label label18;
-        private TextBox Note_Invoice;
+        private TextBox Invoice_Note;
         private TextBox Action;
         private Label label19;
-        private TextBox Driver_Of_Phone;
+        private TextBox Phone_Of_Driver;
         private Label label20;
-        private TextBox Date_Arrival;
+        private TextBox Arrival_Date;
         private Label label21;
         private TextBox Estimated_Arrival_Time;
         private Label label22;
-        private TextBox Location_Transition;
+        private TextBox Transition_Location;
         private Label label23;
-        private TextBox Address_Delivery;
+        private TextBox Delivery_Address;
         private Label label24;
-        private TextBox information_Additional;
+        private TextBox Additional_Information;
         private Label label25;
-        private TextBox Number_Vat_Union;
+        private TextBox Union_Vat_Number;
         private Label label27;
         private ListView itemsListView;
         private Label label26;
@@ -91,9 +91,9 @@ namespace OpenAPI.Taxes.Authentication
 
             // Wrapping the dictionary in a BindingSource makes each entry a KeyValuePair, which is
             // why the display and value members are "Value" and "Key".
-            Type_Invoice.DataSource = new BindingSource(dataSource, null);
-            Type_Invoice.DisplayMember = "Value";
-            Type_Invoice.ValueMember = "Key";
+            Invoice_Type.DataSource = new BindingSource(dataSource, null);
+            Invoice_Type.DisplayMember = "Value";
+            Invoice_Type.ValueMember = "Key";
         }
 
         public InvoiceModel GetParams()
@@ -102,43 +102,43 @@ namespace OpenAPI.Taxes.Authentication
             // so an empty box or any non-numeric text throws FormatException and no model is
             // returned. A value above Int32.MaxValue throws OverflowException, which limits the
             // VAT, vehicle and code fields to ten digits at most.
-            InvoiceModel returnedItem = new InvoiceModel
+            InvoiceModel invoice = new InvoiceModel
             {
-                Invoice_ID = ID_Invoice.Text,
-                Invoice_Type = int.Parse(Type_Invoice.SelectedValue.ToString()),
-                Vat_Number = int.Parse(Number_Vat.Text),
-                Union_Vat_Number = int.Parse(Number_Vat_Union.Text),
-                Invoice_Reference_Number = Invoice_Reference_Numer.Text,
-                Customer_VAT_Number = int.Parse(Number_VAT_Customer.Text),
-                Customer_Name = Name_Customer.Text,
-                Invoice_Date = Date_Invoice.Text,
-                Invoice_Issuance_Date = Date_Issuance_Invoice.Text,
-                Branch_ID = ID_Branch.Text,
+                Invoice_ID = Invoice_ID.Text,
+                Invoice_Type = int.Parse(Invoice_Type.SelectedValue.ToString()),
+                Vat_Number = int.Parse(Vat_Number.Text),
+                Union_Vat_Number = int.Parse(Union_Vat_Number.Text),
+                Invoice_Reference_Number = Invoice_Reference_Number.Text,
+                Customer_VAT_Number = int.Parse(Customer_VAT_Number.Text),
+                Customer_Name = Customer_Name.Text,
+                Invoice_Date = Invoice_Date.Text,
+                Invoice_Issuance_Date = Invoice_Issuance_Date.Text,
+                Branch_ID = Branch_ID.Text,
                 Accounting_Software_Number = int.Parse(Accounting_Software_Number.Text),
-                Client_Software_Key = Key_Software_Client.Text,
-                Amount_Before_Discount = double.Parse(Discount_Before_Amount.Text),
+                Client_Software_Key = Client_Software_Key.Text,
+                Amount_Before_Discount = double.Parse(Amount_Before_Discount.Text),
                 Discount = double.Parse(Discount.Text),
-                Payment_Amount = double.Parse(Amount_Payment.Text),
-                VAT_Amount = double.Parse(Amount_VAT.Text),
+                Payment_Amount = double.Parse(Payment_Amount.Text),
+                VAT_Amount = double.Parse(VAT_Amount.Text),
                 Payment_Amount_Including_VAT = double.Parse(Payment_Amount_Including_VAT.Text),
-                Invoice_Note = Note_Invoice.Text,
+                Invoice_Note = Invoice_Note.Text,
                 Action = int.Parse(Action.Text),
-                Vehicle_License_Number = int.Parse(Number_License_Vehicle.Text),
-                Phone_Of_Driver = Driver_Of_Phone.Text,
-                Arrival_Date = Date_Arrival.Text,
+                Vehicle_License_Number = int.Parse(Vehicle_License_Number.Text),
+                Phone_Of_Driver = Phone_Of_Driver.Text,
+                Arrival_Date = Arrival_Date.Text,
                 Estimated_Arrival_Time = Estimated_Arrival_Time.Text,
-                Transition_Location = int.Parse(Location_Transition.Text),
-                Delivery_Address = Address_Delivery.Text,
-                Additional_Information = int.Parse(information_Additional.Text),
+                Transition_Location = int.Parse(Transition_Location.Text),
+                Delivery_Address = Delivery_Address.Text,
+                Additional_Information = int.Parse(Additional_Information.Text),
                 Items = new List<InvoiceModelItem>(),
             };
             // Items come back in the order shown in the list, and each one is the same object held
             // in the row's Tag, not a copy.
             foreach (ListViewItem item in itemsListView.Items)
             {
-                returnedItem.Items.Add(item.Tag as InvoiceModelItem);
+                invoice.Items.Add(item.Tag as InvoiceModelItem);
             }
-            return returnedItem;
+            return invoice;
         }
 
         /// <summary>
@@ -149,35 +149,35 @@ namespace OpenAPI.Taxes.Authentication
         public void SetParams(InvoiceModel prms)
         {
             // Set the values of the fields in this panel to the values of the specified parameters
-            ID_Invoice.Text = prms.Invoice_ID;
+            Invoice_ID.Text = prms.Invoice_ID;
             // SelectedValue is matched against the string keys of the type list, so the int is
             // turned back into its string form; a type with no matching key leaves the selection
             // where it was.
-            Type_Invoice.SelectedValue = prms.Invoice_Type.ToString();
-            Number_Vat.Text = prms.Vat_Number.ToString();
-            Number_Vat_Union.Text = prms.Union_Vat_Number.ToString();
-            Invoice_Reference_Numer.Text = prms.Invoice_Reference_Number;
-            Number_VAT_Customer.Text = prms.Customer_VAT_Number.ToString();
-            Name_Customer.Text = prms.Customer_Name;
-            Date_Invoice.Text = prms.Invoice_Date;
-            Date_Issuance_Invoice.Text = prms.Invoice_Issuance_Date;
-            ID_Branch.Text = prms.Branch_ID;
+            Invoice_Type.SelectedValue = prms.Invoice_Type.ToString();
+            Vat_Number.Text = prms.Vat_Number.ToString();
+            Union_Vat_Number.Text = prms.Union_Vat_Number.ToString();
+            Invoice_Reference_Number.Text = prms.Invoice_Reference_Number;
+            Customer_VAT_Number.Text = prms.Customer_VAT_Number.ToString();
+            Customer_Name.Text = prms.Customer_Name;
+            Invoice_Date.Text = prms.Invoice_Date;
+            Invoice_Issuance_Date.Text = prms.Invoice_Issuance_Date;
+            Branch_ID.Text = prms.Branch_ID;
             Accounting_Software_Number.Text = prms.Accounting_Software_Number.ToString();
-            Key_Software_Client.Text = prms.Client_Software_Key;
-            Discount_Before_Amount.Text = prms.Amount_Before_Discount.ToString();
+            Client_Software_Key.Text = prms.Client_Software_Key;
+            Amount_Before_Discount.Text = prms.Amount_Before_Discount.ToString();
             Discount.Text = prms.Discount.ToString();
-            Amount_Payment.Text = prms.Payment_Amount.ToString();
-            Amount_VAT.Text = prms.VAT_Amount.ToString();
+            Payment_Amount.Text = prms.Payment_Amount.ToString();
+            VAT_Amount.Text = prms.VAT_Amount.ToString();
             Payment_Amount_Including_VAT.Text = prms.Payment_Amount_Including_VAT.ToString();
-            Note_Invoice.Text = prms.Invoice_Note;
+            Invoice_Note.Text = prms.Invoice_Note;
             Action.Text = prms.Action.ToString();
-            Number_License_Vehicle.Text = prms.Vehicle_License_Number.ToString();
-            Driver_Of_Phone.Text = prms.Phone_Of_Driver;
-            Date_Arrival.Text = prms.Arrival_Date;
+            Vehicle_License_Number.Text = prms.Vehicle_License_Number.ToString();
+            Phone_Of_Driver.Text = prms.Phone_Of_Driver;
+            Arrival_Date.Text = prms.Arrival_Date;
             Estimated_Arrival_Time.Text = prms.Estimated_Arrival_Time;
-            Location_Transition.Text = prms.Transition_Location.ToString();
-            Address_Delivery.Text = prms.Delivery_Address;
-            information_Additional.Text = prms.Additional_Information.ToString();
+            Transition_Location.Text = prms.Transition_Location.ToString();
+            Delivery_Address.Text = prms.Delivery_Address;
+            Additional_Information.Text = prms.Additional_Information.ToString();
 
             // Clearing first makes the list mirror prms.Items exactly, so loading a second invoice
             // does not append to the first one's items.
@@ -254,56 +254,56 @@ namespace OpenAPI.Taxes.Authentication
         private void InitializeComponent()
         {
             label1 = new Label();
-            ID_Invoice = new TextBox();
+            Invoice_ID = new TextBox();
             label2 = new Label();
-            Type_Invoice = new ComboBox();
-            Number_Vat = new TextBox();
+            Invoice_Type = new ComboBox();
+            Vat_Number = new TextBox();
             label3 = new Label();
-            Invoice_Reference_Numer = new TextBox();
+            Invoice_Reference_Number = new TextBox();
             label4 = new Label();
-            Number_VAT_Customer = new TextBox();
+            Customer_VAT_Number = new TextBox();
             label5 = new Label();
-            Name_Customer = new TextBox();
+            Customer_Name = new TextBox();
             label6 = new Label();
-            Date_Invoice = new TextBox();
+            Invoice_Date = new TextBox();
             label7 = new Label();
-            Date_Issuance_Invoice = new TextBox();
+            Invoice_Issuance_Date = new TextBox();
             label8 = new Label();
-            ID_Branch = new TextBox();
+            Branch_ID = new TextBox();
             label9 = new Label();
             Accounting_Software_Number = new TextBox();
             label10 = new Label();
-            Key_Software_Client = new TextBox();
+            Client_Software_Key = new TextBox();
             label11 = new Label();
-            Discount_Before_Amount = new TextBox();
+            Amount_Before_Discount = new TextBox();
             label12 = new Label();
             Discount = new TextBox();
             label13 = new Label();
-            Amount_Payment = new TextBox();
+            Payment_Amount = new TextBox();
             label14 = new Label();
-            Amount_VAT = new TextBox();
+            VAT_Amount = new TextBox();
             label15 = new Label();
             Payment_Amount_Including_VAT = new TextBox();
             label16 = new Label();
-            Number_License_Vehicle = new TextBox();
+            Vehicle_License_Number = new TextBox();
             label17 = new Label();
             label18 = new Label();
-            Note_Invoice = new TextBox();
+            Invoice_Note = new TextBox();
             Action = new TextBox();
             label19 = new Label();
-            Driver_Of_Phone = new TextBox();
+            Phone_Of_Driver = new TextBox();
             label20 = new Label();
-            Date_Arrival = new TextBox();
+            Arrival_Date = new TextBox();
             label21 = new Label();
             Estimated_Arrival_Time = new TextBox();
             label22 = new Label();
-            Location_Transition = new TextBox();
+            Transition_Location = new TextBox();
             label23 = new Label();
-            Address_Delivery = new TextBox();
+            Delivery_Address = new TextBox();
             label24 = new Label();
-            information_Additional = new TextBox();
+            Additional_Information = new TextBox();
             label25 = new Label();
-            Number_Vat_Union = new TextBox();
+            Union_Vat_Number = new TextBox();
             label27 = new Label();
             itemsListView = new ListView();
             label26 = new Label();
@@ -320,13 +320,13 @@ namespace OpenAPI.Taxes.Authentication
             label1.TabIndex = 0;
             label1.Text = "מספר מזהה/קשר";
             // 
-            // ID_Invoice
+            // Invoice_ID
             // 
-            ID_Invoice.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            ID_Invoice.Location = new Point(406, 3);
-            ID_Invoice.Name = "ID_Invoice";
-            ID_Invoice.Size = new Size(164, 23);
-            ID_Invoice.TabIndex = 0;
+            Invoice_ID.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_ID.Location = new Point(406, 3);
+            Invoice_ID.Name = "Invoice_ID";
+            Invoice_ID.Size = new Size(164, 23);
+            Invoice_ID.TabIndex = 0;
             // 
             // label2
             // 
@@ -338,23 +338,23 @@ namespace OpenAPI.Taxes.Authentication
             label2.TabIndex = 2;
             label2.Text = "סוג מסמך";
             // 
-            // Type_Invoice
+            // Invoice_Type
             // 
-            Type_Invoice.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Type_Invoice.DropDownStyle = ComboBoxStyle.DropDownList;
-            Type_Invoice.FormattingEnabled = true;
-            Type_Invoice.Location = new Point(406, 32);
-            Type_Invoice.Name = "Type_Invoice";
-            Type_Invoice.Size = new Size(164, 23);
-            Type_Invoice.TabIndex = 1;
+            Invoice_Type.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_Type.DropDownStyle = ComboBoxStyle.DropDownList;
+            Invoice_Type.FormattingEnabled = true;
+            Invoice_Type.Location = new Point(406, 32);
+            Invoice_Type.Name = "Invoice_Type";
+            Invoice_Type.Size = new Size(164, 23);
+            Invoice_Type.TabIndex = 1;
             // 
-            // Number_Vat
+            // Vat_Number
             // 
-            Number_Vat.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Number_Vat.Location = new Point(406, 61);
-            Number_Vat.Name = "Number_Vat";
-            Number_Vat.Size = new Size(164, 23);
-            Number_Vat.TabIndex = 2;
+            Vat_Number.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Vat_Number.Location = new Point(406, 61);
+            Vat_Number.Name = "Vat_Number";
+            Vat_Number.Size = new Size(164, 23);
+            Vat_Number.TabIndex = 2;
             // 
             // label3
             // 
@@ -366,13 +366,13 @@ namespace OpenAPI.Taxes.Authentication
             label3.TabIndex = 5;
             label3.Text = "מספר עוסק מורשה של מפיק המסמך";
             // 
-            // Invoice_Reference_Numer
+            // Invoice_Reference_Number
             // 
-            Invoice_Reference_Numer.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Invoice_Reference_Numer.Location = new Point(406, 119);
-            Invoice_Reference_Numer.Name = "Invoice_Reference_Numer";
-            Invoice_Reference_Numer.Size = new Size(164, 23);
-            Invoice_Reference_Numer.TabIndex = 3;
+            Invoice_Reference_Number.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_Reference_Number.Location = new Point(406, 119);
+            Invoice_Reference_Number.Name = "Invoice_Reference_Number";
+            Invoice_Reference_Number.Size = new Size(164, 23);
+            Invoice_Reference_Number.TabIndex = 3;
             // 
             // label4
             // 
@@ -384,13 +384,13 @@ namespace OpenAPI.Taxes.Authentication
             label4.TabIndex = 7;
             label4.Text = "מספר מסמך (אסמכתא)";
             // 
-            // Number_VAT_Customer
+            // Customer_VAT_Number
             // 
-            Number_VAT_Customer.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Number_VAT_Customer.Location = new Point(406, 148);
-            Number_VAT_Customer.Name = "Number_VAT_Customer";
-            Number_VAT_Customer.Size = new Size(164, 23);
-            Number_VAT_Customer.TabIndex = 4;
+            Customer_VAT_Number.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Customer_VAT_Number.Location = new Point(406, 148);
+            Customer_VAT_Number.Name = "Customer_VAT_Number";
+            Customer_VAT_Number.Size = new Size(164, 23);
+            Customer_VAT_Number.TabIndex = 4;
             // 
             // label5
             // 
@@ -402,13 +402,13 @@ namespace OpenAPI.Taxes.Authentication
             label5.TabIndex = 9;
             label5.Text = "מספר עוסק מורשה לקוח";
             // 
-            // Name_Customer
+            // Customer_Name
             // 
-            Name_Customer.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Name_Customer.Location = new Point(406, 177);
-            Name_Customer.Name = "Name_Customer";
-            Name_Customer.Size = new Size(164, 23);
-            Name_Customer.TabIndex = 5;
+            Customer_Name.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Customer_Name.Location = new Point(406, 177);
+            Customer_Name.Name = "Customer_Name";
+            Customer_Name.Size = new Size(164, 23);
+            Customer_Name.TabIndex = 5;
             // 
             // label6
             // 
@@ -420,13 +420,13 @@ namespace OpenAPI.Taxes.Authentication
             label6.TabIndex = 11;
             label6.Text = "שם הלקוח";
             // 
-            // Date_Invoice
+            // Invoice_Date
             // 
-            Date_Invoice.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Date_Invoice.Location = new Point(406, 206);
-            Date_Invoice.Name = "Date_Invoice";
-            Date_Invoice.Size = new Size(164, 23);
-            Date_Invoice.TabIndex = 6;
+            Invoice_Date.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_Date.Location = new Point(406, 206);
+            Invoice_Date.Name = "Invoice_Date";
+            Invoice_Date.Size = new Size(164, 23);
+            Invoice_Date.TabIndex = 6;
             // 
             // label7
             // 
@@ -438,13 +438,13 @@ namespace OpenAPI.Taxes.Authentication
             label7.TabIndex = 13;
             label7.Text = "תאריך המסמך YYYY-MM-DD";
             // 
-            // Date_Issuance_Invoice
+            // Invoice_Issuance_Date
             // 
-            Date_Issuance_Invoice.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Date_Issuance_Invoice.Location = new Point(406, 235);
-            Date_Issuance_Invoice.Name = "Date_Issuance_Invoice";
-            Date_Issuance_Invoice.Size = new Size(164, 23);
-            Date_Issuance_Invoice.TabIndex = 7;
+            Invoice_Issuance_Date.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_Issuance_Date.Location = new Point(406, 235);
+            Invoice_Issuance_Date.Name = "Invoice_Issuance_Date";
+            Invoice_Issuance_Date.Size = new Size(164, 23);
+            Invoice_Issuance_Date.TabIndex = 7;
             // 
             // label8
             // 
@@ -456,13 +456,13 @@ namespace OpenAPI.Taxes.Authentication
             label8.TabIndex = 15;
             label8.Text = "תאריך הפקת מסמך YYYY-MM-DD";
             // 
-            // ID_Branch
+            // Branch_ID
             // 
-            ID_Branch.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            ID_Branch.Location = new Point(406, 264);
-            ID_Branch.Name = "ID_Branch";
-            ID_Branch.Size = new Size(164, 23);
-            ID_Branch.TabIndex = 8;
+            Branch_ID.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Branch_ID.Location = new Point(406, 264);
+            Branch_ID.Name = "Branch_ID";
+            Branch_ID.Size = new Size(164, 23);
+            Branch_ID.TabIndex = 8;
             // 
             // label9
             // 
@@ -492,13 +492,13 @@ namespace OpenAPI.Taxes.Authentication
             label10.TabIndex = 19;
             label10.Text = "מספר רישום תוכנה";
             // 
-            // Key_Software_Client
+            // Client_Software_Key
             // 
-            Key_Software_Client.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Key_Software_Client.Location = new Point(406, 322);
-            Key_Software_Client.Name = "Key_Software_Client";
-            Key_Software_Client.Size = new Size(164, 23);
-            Key_Software_Client.TabIndex = 10;
+            Client_Software_Key.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Client_Software_Key.Location = new Point(406, 322);
+            Client_Software_Key.Name = "Client_Software_Key";
+            Client_Software_Key.Size = new Size(164, 23);
+            Client_Software_Key.TabIndex = 10;
             // 
             // label11
             // 
@@ -510,13 +510,13 @@ namespace OpenAPI.Taxes.Authentication
             label11.TabIndex = 21;
             label11.Text = "מפתח הלקוח של מפיק החשבונית";
             // 
-            // Discount_Before_Amount
+            // Amount_Before_Discount
             // 
-            Discount_Before_Amount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Discount_Before_Amount.Location = new Point(406, 351);
-            Discount_Before_Amount.Name = "Discount_Before_Amount";
-            Discount_Before_Amount.Size = new Size(164, 23);
-            Discount_Before_Amount.TabIndex = 11;
+            Amount_Before_Discount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Amount_Before_Discount.Location = new Point(406, 351);
+            Amount_Before_Discount.Name = "Amount_Before_Discount";
+            Amount_Before_Discount.Size = new Size(164, 23);
+            Amount_Before_Discount.TabIndex = 11;
             // 
             // label12
             // 
@@ -546,13 +546,13 @@ namespace OpenAPI.Taxes.Authentication
             label13.TabIndex = 25;
             label13.Text = "הנחת מסמך";
             // 
-            // Amount_Payment
+            // Payment_Amount
             // 
-            Amount_Payment.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Amount_Payment.Location = new Point(406, 409);
-            Amount_Payment.Name = "Amount_Payment";
-            Amount_Payment.Size = new Size(164, 23);
-            Amount_Payment.TabIndex = 13;
+            Payment_Amount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Payment_Amount.Location = new Point(406, 409);
+            Payment_Amount.Name = "Payment_Amount";
+            Payment_Amount.Size = new Size(164, 23);
+            Payment_Amount.TabIndex = 13;
             // 
             // label14
             // 
@@ -564,13 +564,13 @@ namespace OpenAPI.Taxes.Authentication
             label14.TabIndex = 27;
             label14.Text = "סכום סופי ללא מע\"מ";
             // 
-            // Amount_VAT
+            // VAT_Amount
             // 
-            Amount_VAT.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Amount_VAT.Location = new Point(406, 438);
-            Amount_VAT.Name = "Amount_VAT";
-            Amount_VAT.Size = new Size(164, 23);
-            Amount_VAT.TabIndex = 14;
+            VAT_Amount.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            VAT_Amount.Location = new Point(406, 438);
+            VAT_Amount.Name = "VAT_Amount";
+            VAT_Amount.Size = new Size(164, 23);
+            VAT_Amount.TabIndex = 14;
             // 
             // label15
             // 
@@ -600,13 +600,13 @@ namespace OpenAPI.Taxes.Authentication
             label16.TabIndex = 31;
             label16.Text = "סכום סופי כולל מע\"מ";
             // 
-            // Number_License_Vehicle
+            // Vehicle_License_Number
             // 
-            Number_License_Vehicle.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Number_License_Vehicle.Location = new Point(406, 554);
-            Number_License_Vehicle.Name = "Number_License_Vehicle";
-            Number_License_Vehicle.Size = new Size(164, 23);
-            Number_License_Vehicle.TabIndex = 18;
+            Vehicle_License_Number.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Vehicle_License_Number.Location = new Point(406, 554);
+            Vehicle_License_Number.Name = "Vehicle_License_Number";
+            Vehicle_License_Number.Size = new Size(164, 23);
+            Vehicle_License_Number.TabIndex = 18;
             // 
             // label17
             // 
@@ -628,13 +628,13 @@ namespace OpenAPI.Taxes.Authentication
             label18.TabIndex = 33;
             label18.Text = "הערה לחשבונית";
             // 
-            // Note_Invoice
+            // Invoice_Note
             // 
-            Note_Invoice.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Note_Invoice.Location = new Point(406, 496);
-            Note_Invoice.Name = "Note_Invoice";
-            Note_Invoice.Size = new Size(164, 23);
-            Note_Invoice.TabIndex = 16;
+            Invoice_Note.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Invoice_Note.Location = new Point(406, 496);
+            Invoice_Note.Name = "Invoice_Note";
+            Invoice_Note.Size = new Size(164, 23);
+            Invoice_Note.TabIndex = 16;
             // 
             // Action
             // 
@@ -654,13 +654,13 @@ namespace OpenAPI.Taxes.Authentication
             label19.TabIndex = 35;
             label19.Text = "פעולה שנבחרה";
             // 
-            // Driver_Of_Phone
+            // Phone_Of_Driver
             // 
-            Driver_Of_Phone.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Driver_Of_Phone.Location = new Point(406, 583);
-            Driver_Of_Phone.Name = "Driver_Of_Phone";
-            Driver_Of_Phone.Size = new Size(164, 23);
-            Driver_Of_Phone.TabIndex = 19;
+            Phone_Of_Driver.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Phone_Of_Driver.Location = new Point(406, 583);
+            Phone_Of_Driver.Name = "Phone_Of_Driver";
+            Phone_Of_Driver.Size = new Size(164, 23);
+            Phone_Of_Driver.TabIndex = 19;
             // 
             // label20
             // 
@@ -672,13 +672,13 @@ namespace OpenAPI.Taxes.Authentication
             label20.TabIndex = 37;
             label20.Text = "מס' הנייד של הנהג ";
             // 
-            // Date_Arrival
+            // Arrival_Date
             // 
-            Date_Arrival.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Date_Arrival.Location = new Point(406, 612);
-            Date_Arrival.Name = "Date_Arrival";
-            Date_Arrival.Size = new Size(164, 23);
-            Date_Arrival.TabIndex = 20;
+            Arrival_Date.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Arrival_Date.Location = new Point(406, 612);
+            Arrival_Date.Name = "Arrival_Date";
+            Arrival_Date.Size = new Size(164, 23);
+            Arrival_Date.TabIndex = 20;
             // 
             // label21
             // 
@@ -708,13 +708,13 @@ namespace OpenAPI.Taxes.Authentication
             label22.TabIndex = 41;
             label22.Text = "שעת הגעה משוערת HH:MM";
             // 
-            // Location_Transition
+            // Transition_Location
             // 
-            Location_Transition.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Location_Transition.Location = new Point(406, 670);
-            Location_Transition.Name = "Location_Transition";
-            Location_Transition.Size = new Size(164, 23);
-            Location_Transition.TabIndex = 22;
+            Transition_Location.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Transition_Location.Location = new Point(406, 670);
+            Transition_Location.Name = "Transition_Location";
+            Transition_Location.Size = new Size(164, 23);
+            Transition_Location.TabIndex = 22;
             // 
             // label23
             // 
@@ -726,13 +726,13 @@ namespace OpenAPI.Taxes.Authentication
             label23.TabIndex = 43;
             label23.Text = "מיקום המעבר על פי טבלת קודים";
             // 
-            // Address_Delivery
+            // Delivery_Address
             // 
-            Address_Delivery.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Address_Delivery.Location = new Point(406, 699);
-            Address_Delivery.Name = "Address_Delivery";
-            Address_Delivery.Size = new Size(164, 23);
-            Address_Delivery.TabIndex = 23;
+            Delivery_Address.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Delivery_Address.Location = new Point(406, 699);
+            Delivery_Address.Name = "Delivery_Address";
+            Delivery_Address.Size = new Size(164, 23);
+            Delivery_Address.TabIndex = 23;
             // 
             // label24
             // 
@@ -744,13 +744,13 @@ namespace OpenAPI.Taxes.Authentication
             label24.TabIndex = 45;
             label24.Text = "כתובת אספקה";
             // 
-            // information_Additional
+            // Additional_Information
             // 
-            information_Additional.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            information_Additional.Location = new Point(406, 728);
-            information_Additional.Name = "information_Additional";
-            information_Additional.Size = new Size(164, 23);
-            information_Additional.TabIndex = 24;
+            Additional_Information.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Additional_Information.Location = new Point(406, 728);
+            Additional_Information.Name = "Additional_Information";
+            Additional_Information.Size = new Size(164, 23);
+            Additional_Information.TabIndex = 24;
             // 
             // label25
             // 
@@ -762,13 +762,13 @@ namespace OpenAPI.Taxes.Authentication
             label25.TabIndex = 47;
             label25.Text = "מידע נוסף";
             // 
-            // Number_Vat_Union
+            // Union_Vat_Number
             // 
-            Number_Vat_Union.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
-            Number_Vat_Union.Location = new Point(406, 90);
-            Number_Vat_Union.Name = "Number_Vat_Union";
-            Number_Vat_Union.Size = new Size(164, 23);
-            Number_Vat_Union.TabIndex = 3;
+            Union_Vat_Number.Anchor = AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Left;
+            Union_Vat_Number.Location = new Point(406, 90);
+            Union_Vat_Number.Name = "Union_Vat_Number";
+            Union_Vat_Number.Size = new Size(164, 23);
+            Union_Vat_Number.TabIndex = 3;
             // 
             // label27
             // 
@@ -817,57 +817,57 @@ namespace OpenAPI.Taxes.Authentication
             Controls.Add(addItemButton);
             Controls.Add(label26);
             Controls.Add(itemsListView);
-            Controls.Add(Number_Vat_Union);
+            Controls.Add(Union_Vat_Number);
             Controls.Add(label27);
-            Controls.Add(information_Additional);
+            Controls.Add(Additional_Information);
             Controls.Add(label25);
-            Controls.Add(Address_Delivery);
+            Controls.Add(Delivery_Address);
             Controls.Add(label24);
-            Controls.Add(Location_Transition);
+            Controls.Add(Transition_Location);
             Controls.Add(label23);
             Controls.Add(Estimated_Arrival_Time);
             Controls.Add(label22);
-            Controls.Add(Date_Arrival);
+            Controls.Add(Arrival_Date);
             Controls.Add(label21);
-            Controls.Add(Driver_Of_Phone);
+            Controls.Add(Phone_Of_Driver);
             Controls.Add(label20);
             Controls.Add(Action);
             Controls.Add(label19);
-            Controls.Add(Note_Invoice);
+            Controls.Add(Invoice_Note);
             Controls.Add(label18);
-            Controls.Add(Number_License_Vehicle);
+            Controls.Add(Vehicle_License_Number);
             Controls.Add(label17);
             Controls.Add(Payment_Amount_Including_VAT);
             Controls.Add(label16);
-            Controls.Add(Amount_VAT);
+            Controls.Add(VAT_Amount);
             Controls.Add(label15);
-            Controls.Add(Amount_Payment);
+            Controls.Add(Payment_Amount);
             Controls.Add(label14);
             Controls.Add(Discount);
             Controls.Add(label13);
-            Controls.Add(Discount_Before_Amount);
+            Controls.Add(Amount_Before_Discount);
             Controls.Add(label12);
-            Controls.Add(Key_Software_Client);
+            Controls.Add(Client_Software_Key);
             Controls.Add(label11);
             Controls.Add(Accounting_Software_Number);
             Controls.Add(label10);
-            Controls.Add(ID_Branch);
+            Controls.Add(Branch_ID);
             Controls.Add(label9);
-            Controls.Add(Date_Issuance_Invoice);
+            Controls.Add(Invoice_Issuance_Date);
             Controls.Add(label8);
-            Controls.Add(Date_Invoice);
+            Controls.Add(Invoice_Date);
             Controls.Add(label7);
-            Controls.Add(Name_Customer);
+            Controls.Add(Customer_Name);
             Controls.Add(label6);
-            Controls.Add(Number_VAT_Customer);
+            Controls.Add(Customer_VAT_Number);
             Controls.Add(label5);
-            Controls.Add(Invoice_Reference_Numer);
+            Controls.Add(Invoice_Reference_Number);
             Controls.Add(label4);
-            Controls.Add(Number_Vat);
+            Controls.Add(Vat_Number);
             Controls.Add(label3);
-            Controls.Add(Type_Invoice);
+            Controls.Add(Invoice_Type);
             Controls.Add(label2);
-            Controls.Add(ID_Invoice);
+            Controls.Add(Invoice_ID);
             Controls.Add(label1);
             Name = "ApprovalRequestParameters";
             RightToLeft = RightToLeft.Yes;
