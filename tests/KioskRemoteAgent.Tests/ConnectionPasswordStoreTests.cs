@@ -11,7 +11,7 @@ namespace KioskRemoteAgent.Tests;
 /// <summary>The store keeps its file in the machine-wide folder; each test leaves it as it found it (absent).</summary>
 public class ConnectionPasswordStoreTests : IDisposable
 {
-    static string Config => Path.Combine(ConnectionPasswordStore.Folder, "password.json");
+    static string PasswordFile => Path.Combine(ConnectionPasswordStore.Folder, "password.json");
 
     public ConnectionPasswordStoreTests() => Dispose();
 
@@ -25,7 +25,7 @@ public class ConnectionPasswordStoreTests : IDisposable
         var hash = Rfc2898DeriveBytes.Pbkdf2(Encoding.UTF8.GetBytes(password), salt, 600000, HashAlgorithmName.SHA256, 32);
         var state = new ConnectionPasswordState(true, Guid.NewGuid().ToString("N"), Convert.ToBase64String(salt), Convert.ToBase64String(hash));
         Directory.CreateDirectory(ConnectionPasswordStore.Folder);
-        File.WriteAllText(Config, JsonSerializer.Serialize(state));
+        File.WriteAllText(PasswordFile, JsonSerializer.Serialize(state));
         return state;
     }
 
@@ -54,7 +54,7 @@ public class ConnectionPasswordStoreTests : IDisposable
         var good = Stored("kiosk-2026!");
         var tampered = new Func<string>[]
         {
-            () => { File.Delete(Config); return null; },
+            () => { File.Delete(PasswordFile); return null; },
             () => JsonSerializer.Serialize(good with { Revision = "NOT-HEX" }),
             () => JsonSerializer.Serialize(good with { Iterations = 1000 }),
             () => JsonSerializer.Serialize(good with { Salt = Convert.ToBase64String(new byte[16]) }),
@@ -65,7 +65,7 @@ public class ConnectionPasswordStoreTests : IDisposable
         {
             Stored("kiosk-2026!");
             var text = make();
-            if (text != null) File.WriteAllText(Config, text);
+            if (text != null) File.WriteAllText(PasswordFile, text);
             var state = ConnectionPasswordStore.Read();
             Assert.False(state.Valid);
             Assert.False(ConnectionPasswordStore.Verify(state, "kiosk-2026!"));

@@ -14,15 +14,15 @@ internal sealed record ConnectionPasswordState(bool Enabled, string Revision, st
 internal static class ConnectionPasswordStore
 {
     internal static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "SelvoVia");
-    private static string Config => Path.Combine(Folder, "password.json");
+    private static string PasswordFile => Path.Combine(Folder, "password.json");
     internal static ConnectionPasswordState Read()
     {
         try
         {
-            FileAttributes a;
+            FileAttributes attributes;
             try
             {
-                a = File.GetAttributes(Folder);
+                attributes = File.GetAttributes(Folder);
             }
             catch (DirectoryNotFoundException)
             {
@@ -34,17 +34,17 @@ internal static class ConnectionPasswordStore
             }
             // A reparse point could redirect reads to a folder users control, so it counts as
             // tampered rather than absent.
-            if ((a & FileAttributes.ReparsePoint) != 0) return new(true, "invalid", Valid:false);
+            if ((attributes & FileAttributes.ReparsePoint) != 0) return new(true, "invalid", Valid:false);
             // A missing file inside an existing folder is treated as tampering; only a missing
             // folder means no password was ever set.
-            if (!File.Exists(Config) || new FileInfo(Config).Length > 8192) return new(true, "invalid", Valid:false);
+            if (!File.Exists(PasswordFile) || new FileInfo(PasswordFile).Length > 8192) return new(true, "invalid", Valid:false);
             // Revision must be 32 lowercase hex digits, the form Guid "N" produces in Write. Any
             // other iteration count is rejected, so the file cannot lower the work factor.
-            var s = JsonSerializer.Deserialize<ConnectionPasswordState>(File.ReadAllText(Config)); if (s is null || !s.Valid || !Regex.IsMatch(s.Revision, "^[0-9a-f]{32}$") || s.Iterations != 600000) return new(true, "invalid", Valid:false);
+            var stored = JsonSerializer.Deserialize<ConnectionPasswordState>(File.ReadAllText(PasswordFile)); if (stored is null || !stored.Valid || !Regex.IsMatch(stored.Revision, "^[0-9a-f]{32}$") || stored.Iterations != 600000) return new(true, "invalid", Valid:false);
             // Both the salt and the hash must decode to exactly 32 bytes; bad Base64 throws and
             // lands in the catch below.
-            if (s.Enabled && (Convert.FromBase64String(s.Salt).Length != 32 || Convert.FromBase64String(s.Hash).Length != 32)) return new(true, "invalid", Valid:false);
-            return s;
+            if (stored.Enabled && (Convert.FromBase64String(stored.Salt).Length != 32 || Convert.FromBase64String(stored.Hash).Length != 32)) return new(true, "invalid", Valid:false);
+            return stored;
         }
         catch { return new(true, "invalid", Valid:false); }
     }
@@ -66,11 +66,11 @@ internal static class ConnectionPasswordStore
         if (enabled && password.Length is < 8 or > 128) throw new InvalidDataException("אורך הסיסמה צריך להיות 8–128 תווים"); if (Directory.Exists(Folder) && (File.GetAttributes(Folder)&FileAttributes.ReparsePoint)!=0) throw new IOException("נתיב הגדרות לא תקין"); Directory.CreateDirectory(Folder);
         // Inherited rules are dropped, so only SYSTEM and Administrators get full control and
         // Users only read.
-        var sec = new DirectorySecurity(); sec.SetAccessRuleProtection(true,false); var admin = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid,null); sec.SetOwner(admin);
-        foreach (var sid in new[] { new SecurityIdentifier(WellKnownSidType.LocalSystemSid,null), admin }) sec.AddAccessRule(new(sid,FileSystemRights.FullControl,InheritanceFlags.ContainerInherit|InheritanceFlags.ObjectInherit,PropagationFlags.None,AccessControlType.Allow));
-        sec.AddAccessRule(new(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid,null),FileSystemRights.ReadAndExecute,InheritanceFlags.ContainerInherit|InheritanceFlags.ObjectInherit,PropagationFlags.None,AccessControlType.Allow)); new DirectoryInfo(Folder).SetAccessControl(sec);
+        var security = new DirectorySecurity(); security.SetAccessRuleProtection(true,false); var admin = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid,null); security.SetOwner(admin);
+        foreach (var sid in new[] { new SecurityIdentifier(WellKnownSidType.LocalSystemSid,null), admin }) security.AddAccessRule(new(sid,FileSystemRights.FullControl,InheritanceFlags.ContainerInherit|InheritanceFlags.ObjectInherit,PropagationFlags.None,AccessControlType.Allow));
+        security.AddAccessRule(new(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid,null),FileSystemRights.ReadAndExecute,InheritanceFlags.ContainerInherit|InheritanceFlags.ObjectInherit,PropagationFlags.None,AccessControlType.Allow)); new DirectoryInfo(Folder).SetAccessControl(security);
         // Writing to a temp file and then replacing the config means a reader never sees a
         // half-written file.
-        var salt = RandomNumberGenerator.GetBytes(32);var hash=enabled?Convert.ToBase64String(Rfc2898DeriveBytes.Pbkdf2(Encoding.UTF8.GetBytes(password),salt,600000,HashAlgorithmName.SHA256,32)):"";var state=new ConnectionPasswordState(enabled,Guid.NewGuid().ToString("N"),enabled?Convert.ToBase64String(salt):"",hash); var temp=Path.Combine(Folder,Guid.NewGuid().ToString("N")+".tmp");try{File.WriteAllText(temp,JsonSerializer.Serialize(state));File.Move(temp,Config,true);}finally{if(File.Exists(temp))File.Delete(temp);}
+        var salt = RandomNumberGenerator.GetBytes(32);var hash=enabled?Convert.ToBase64String(Rfc2898DeriveBytes.Pbkdf2(Encoding.UTF8.GetBytes(password),salt,600000,HashAlgorithmName.SHA256,32)):"";var state=new ConnectionPasswordState(enabled,Guid.NewGuid().ToString("N"),enabled?Convert.ToBase64String(salt):"",hash); var temp=Path.Combine(Folder,Guid.NewGuid().ToString("N")+".tmp");try{File.WriteAllText(temp,JsonSerializer.Serialize(state));File.Move(temp,PasswordFile,true);}finally{if(File.Exists(temp))File.Delete(temp);}
     }
 }
