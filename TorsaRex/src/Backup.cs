@@ -41,13 +41,13 @@ namespace TorsaRex
         public Backup()
         {
             this.dataconnection = new connection[1];
-            for (int icjcount = 0; icjcount < dataconnection.Length; icjcount++)
+            for (int i = 0; i < dataconnection.Length; i++)
             {
-                this.dataconnection[icjcount] = new connection();
+                this.dataconnection[i] = new connection();
             }
 
             InitializeComponent();
-            ApplyProfessionalLayout();
+            ApplyLayout();
 
             // Run in background without showing; the UI opens from the tray icon.
             WindowState = FormWindowState.Minimized;
@@ -95,7 +95,7 @@ namespace TorsaRex
                 + " MinimumLocalBackupsToKeep=" + MinimumLocalBackupsToKeep);
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Backup_Load(object sender, EventArgs e)
         {
             this.Hide();
         }
@@ -163,7 +163,7 @@ namespace TorsaRex
             }
         }
 
-        private void ApplyProfessionalLayout()
+        private void ApplyLayout()
         {
             Text = "TorsaRex | ניהול גיבויים";
             Font = new System.Drawing.Font("Segoe UI", 11F);
@@ -405,7 +405,7 @@ namespace TorsaRex
 
                 // Only files over 100 bytes count, which matches the size check applied before a
                 // backup is renamed to .bak.
-                return latestBackup == null ? (DateTime?)null : latestBackup.LastWriteTime;
+                return latestBackup == null ? null : latestBackup.LastWriteTime;
             }
             catch (Exception ex)
             {
@@ -425,7 +425,7 @@ namespace TorsaRex
                 Log("Skip: previous backup still running.");
                 return;
             }
-            // These fields feed SqlBackupCreateBak, BuildConnectionString and the upload headers.
+            // These fields feed CreateSqlBackupAsync, BuildConnectionString and the upload headers.
             // They are set only while the flag is held, so a second run cannot change them in the
             // middle of a backup.
             activeConfiguration = configuration;
@@ -456,8 +456,8 @@ namespace TorsaRex
             Log("PerformBackup started. deleteDays=" + deletedays);
 
             // 1) Create SQL backup (.bak)
-            string backupFile = await SqlBackupCreateBak().ConfigureAwait(false);
-            // SqlBackupCreateBak either returns a moved, size-checked file or throws, so this
+            string backupFile = await CreateSqlBackupAsync().ConfigureAwait(false);
+            // CreateSqlBackupAsync either returns a moved, size-checked file or throws, so this
             // check only covers the file vanishing in between.
             if (!File.Exists(backupFile))
             {
@@ -473,7 +473,7 @@ namespace TorsaRex
             }
 
             // 3) Upload (with retries). Local copy stays until the server gives a proven successful response.
-            bool uploaded = await UploadBackupToHttpsRobustAsync(backupFile, deletedays).ConfigureAwait(false);
+            bool uploaded = await UploadBackupWithRetriesAsync(backupFile, deletedays).ConfigureAwait(false);
             Log(uploaded ? "Upload finished OK" : "Upload finished FAILED - local backup preserved");
 
             // Cleanup runs only after the server has confirmed the checksum. A failed or
@@ -501,7 +501,7 @@ namespace TorsaRex
 
         //Create SQL Server .bak backup file
 
-        private async Task<string> SqlBackupCreateBak()
+        private async Task<string> CreateSqlBackupAsync()
         {
             string dbName = activeConfiguration.Catalog;
             string backupFilePath = Path.Combine(backupFolder,
@@ -595,7 +595,7 @@ namespace TorsaRex
 
         // Upload to the server handler over HTTPS with automatic retry on failure
 
-        private async Task<bool> UploadBackupToHttpsRobustAsync(string localFilePath, int deleteDays)
+        private async Task<bool> UploadBackupWithRetriesAsync(string localFilePath, int deleteDays)
         {
             try
             {
@@ -1018,7 +1018,7 @@ namespace TorsaRex
             this.Name = "Backup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Backup";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Backup_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
