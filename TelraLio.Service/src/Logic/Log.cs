@@ -1,8 +1,6 @@
 using System;
 using Ovineware.CodeSamples.log4netWrapper.CSharp;
 
-using LoggingLevel = global::Ovineware.CodeSamples.log4netWrapper.CSharp.LoggingLevel;
-
 namespace TelraLio.Service.Logic
 {
     public sealed class Log
