@@ -15,7 +15,7 @@ export UPLOAD_FOLDER=$(mktemp -d)
 dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_FOLDER" & pids+=($!)
 # z-credit SOAP stand-in for TelraLio.Service
 dotnet stubs/ZCredit/bin/Debug/net10.0/ZCredit.dll & pids+=($!)
-# meal-card SOAP stand-in for the ServiceReference (008)
+# meal-card SOAP stand-in for the ServiceReference
 dotnet stubs/MealCard/bin/Debug/net10.0/MealCard.dll & pids+=($!)
 # SMTP sink for the customer screen's mail
 export MAIL_FOLDER=$(mktemp -d)
@@ -34,7 +34,7 @@ for dll in tests/*.Tests/bin/Debug/net48/*.Tests.dll; do
   [ -n "$line" ] || { failed=$((failed+1)); continue; }
   passed=$((passed+t-f)); failed=$((failed+f+e))
 done
-# the .NET part (008) runs with dotnet test
+# the .NET part (ServiceReference) runs with dotnet test
 out=$(dotnet test tests/ServiceReference.Tests --no-build 2>&1); echo "$out"
 line=$(echo "$out" | grep -E "(Passed|Failed)!" | tail -1)
 if [ -z "$line" ]; then failed=$((failed+1)); else
