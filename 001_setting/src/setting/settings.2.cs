@@ -47,147 +47,33 @@ namespace setting
 
             }
 
-            string newLanV;
-            string oldLanV;
-            const string filetozip = "ShockwaveFlash.dll";
-            var filename = Path.GetFileNameWithoutExtension(filetozip);
-            var extension = Path.GetExtension(filetozip);
-            var path = Path.GetDirectoryName(filetozip);
-
             if (System.IO.File.Exists("ShockwaveFlash.dll") == true)
             {
                 File.Delete("ShockwaveFlash.dll");
 
             }
-            var filename1 = Path.GetFileNameWithoutExtension("app.txt");
-            var extension1 = Path.GetExtension("app.txt");
-            var path1 = Path.GetDirectoryName("app.txt");
-            var newFullPath1 = "app.txt";
+            var fileName = Path.GetFileNameWithoutExtension("app.txt");
+            var extension = Path.GetExtension("app.txt");
+            var folder = Path.GetDirectoryName("app.txt");
+            var backupPath = "app.txt";
             // An existing app.txt is renamed aside before a new one is created. This keeps the
             // previous settings as a copy, and it also avoids opening the old file with
             // FileMode.Create, which throws on a file marked Hidden, as this method leaves it.
             if (File.Exists("app.txt"))
             {
-                // Example: app.txt becomes app(<timestamp>).txt. path1 is empty because "app.txt"
+                // Example: app.txt becomes app(<timestamp>).txt. folder is empty because "app.txt"
                 // has no directory part, so Path.Combine returns the bare name and the copy stays
                 // in the working directory.
-                string tempFileName = string.Format("{0}({1})", filename1, DateTime.Now.ToString("ddMMyyyyHHmmssfff"));
-                newFullPath1 = Path.Combine(path1, tempFileName + extension1);
+                string backupName = string.Format("{0}({1})", fileName, DateTime.Now.ToString("ddMMyyyyHHmmssfff"));
+                backupPath = Path.Combine(folder, backupName + extension);
 
-                File.Move("app.txt", newFullPath1);
+                File.Move("app.txt", backupPath);
             }
             // This creates an empty file that the OpenOrCreate stream below then fills from the
             // start.
             FileStream fs1 = new FileStream("app.txt", FileMode.Create);
             fs1.Close();
-            newLanV = "server=";
-            oldLanV = "catalog=";
-            string newLanV1 = "sqluser=";
-            string e2 = "sqlpass=";
-            string newLanV2 = "custid=";
-            string e3 = "serial=";
-            string newLanV3 = "kopaid=";
-            string e4 = "mahsan=";
-            string newLanV4 = "snef=";
-            string e5 = "workerid=";
-            string newLanV5 = "workername=";
-            string e6 = "fullscreen=";
-            var c = Convert.ToInt32(fullscreen.Checked).ToString();
-            string newLanV6 = "morethanoneprores=";
-            string e7 = "printer=";
-            var moretromat = Convert.ToInt32(morethanonepro_res.Checked).ToString();
-            string newLanV7 = "kopacustid=";
-            string e8 = "morethanoneprokopa=";
-            string newLanV8 = "comport=";
 
-            string morekopa = Convert.ToInt32(morethanonepro_kopa.Checked).ToString();
-            string newLanV9 = "TerminalNumber=";
-            string e9 = "TerminalPassword=";
-
-            string newLanV10 = "isres=";
-            string e10 = "isoptica=";
-            string newLanV11 = "RequestAmanagerZ=";
-            string e11 = "RequestAmanagerX=";
-            string newLanV12 = "ifbackup=";
-            string e12 = "backup=";
-            string newLanV13 = "ifround=";
-            string e13 = "ifshowscale=";
-            string newLanV14 = "ifhishvonitmasbutton=";
-            string e14 = "ifroundhalf=";
-            string newLanV15 = "ifmanagerhanaha=";
-            string e15 = "scalemodel=";
-            string newLanV16 = "etsmotsrem=";
-            string e16 = "ismokhran=";
-            string newLanV17 = "deletepro=";
-            string e17 = "deletetable=";
-            string newLanV18 = "printer2=";
-            string e18 = "lhsomtshlom=";
-            string newLanV19 = "iftableopen=";
-            string e19 = "ifautobackup=";
-            string newLanV20 = "sortby=";
-            string e20 = "SMSkey=";
-            string newLanV21 = "SMSuser=";
-            string e21 = "SMSpassword=";
-            string newLanV22 = "SMSsender=";
-            string e22 = "hokbutton=";
-            string newLanV23 = "selectworker=";
-            string e23 = "overwritebackup=";
-            string newLanV24 = "perotmaam=";
-            string e24 = "motsarnewline=";
-            string newLanV25 = "printcreditafterz=";
-            string e25 = "pinpad=";
-            string newLanV26 = "pinpadcode=";
-            string e26 = "ifupdatemanager=";
-            string newLanV27 = "ifnewcustmanager=";
-            string e27 = "ifnewproduct=";
-            string newLanV28 = "ifhakafamanagercust=";
-            string e28 = "ifopencashmanager=";
-            string newLanV29 = "barcodektsar=";
-            string e29 = "mkhermkhera=";
-            string newLanV30 = "ifa4print=";
-            string e30 = "issalok=";
-            string newLanV31 = "Lang=";
-            string e31 = "Blockprice=";
-            string newLanV32 = "lhsommkat=";
-            string e32 = "TipMkat=";
-            string newLanV33 = "SodexoRestaurantID=";
-            string e33 = "SodewxoPosID=";
-            string newLanV34 = "SodexoCustId=";
-            string e34 = "lhsompret=";
-            string newLanV35 = "movetableprint=";
-            string newLanV36 = "shobarashrayprint=";
-            string newLanV37 = "SaveProInFaltureSystem=";
-            string newLanV38 = "iftableisbusy=";
-            string newLanV39 = "ifZPrinProducts=";
-            string newLanV40 = "IfShowBonWindows=";
-            string newLanV41 = "ashraycompany=";
-            string comp = comboBox1.SelectedIndex.ToString();
-            string newLanV42 = "WisepayPinPad_Address=";
-            string newLanV43 = "WisepayPinPad_Pincode=";
-            string newLanV44 = "SqlUpdateVer=";
-            string newLanV45 = "ifclosezwithsal=";
-            string newLanV46 = "selectPRO=";
-            string newLanV47 = "hakafasendmail=";
-            string newLanV48 = "lockupdatepro=";
-            string newLanV49 = "apikey=";
-            string newLanV50 = "siteId=";
-            string newLanV51 = "CurrentYetranotzero=";
-            string newLanV52 = "TIPORSERVICE=";
-            string newLanV53 = "Blockall=";
-            string newLanV54 = "TableOrder=";
-            string newLanV55 = "deletetableprinter=";
-            string newLanV56 = "PtorMaam=";
-            string newLanV57 = "hanahalmotsar=";
-            string newLanV58 = "lhsombetolmkheratools=";
-            string newLanV59 = "ExpiredDate=";
-            string newLanV60 = "ptehatsholhan=";
-            string newLanV61 = "hafekkabala=";
-            string newLanV62 = "printyetra=";
-            string newLanV63 = "autoworkerinkopa=";
-            string newLanV64 = "HatUsername=";
-            string newLanV65 = "HatPassword=";
-            string newLanV66 = "neholvats=";
-            string newLanV67 = "TipAhoz=";
             // The file is one key=value pair per line, written in this fixed order. Checkboxes are
             // stored as 0 or 1 through Convert.ToInt32(bool). Combo boxes store SelectedIndex,
             // which is -1 when nothing is selected. Text fields are written as they are, including
@@ -200,114 +86,113 @@ namespace setting
                 {
                     using (TextWriter tw = new StreamWriter(fs))
                     {
-                        tw.WriteLine(newLanV + server.Text);
-                        tw.WriteLine(oldLanV + catalog.Text);
-                        tw.WriteLine(newLanV1 + sqluser.Text);
-                        tw.WriteLine(e2 + sqlpass.Text);
-                        tw.WriteLine(newLanV2 + custid.Text);
-                        tw.WriteLine(e3 + serial.Text);
-                        tw.WriteLine(newLanV3 + kopaid.Text);
-                        tw.WriteLine(e4 + mahsan.Text);
-                        tw.WriteLine(newLanV4 + @snef.Text);
-                        tw.WriteLine(e5 + @workerid.Text);
-                        tw.WriteLine(newLanV5 + @workername.Text);
-                        tw.WriteLine(e6 + c);
-                        tw.WriteLine(newLanV6 + moretromat);
-                        tw.WriteLine(e7 + printer.Text);
-                        tw.WriteLine(newLanV7 + kopacustid.Text);
-                        tw.WriteLine(e8 + morekopa);
-                        tw.WriteLine(newLanV8 + comport.Text);
-                        tw.WriteLine(newLanV9 + TerminalNumber.Text);
-                        tw.WriteLine(e9 + Terminalpassword.Text);
-                        tw.WriteLine(newLanV10 + (Convert.ToInt32(isres.Checked)));
-                        tw.WriteLine(e10 + (Convert.ToInt32(isoptica.Checked)));
-                        tw.WriteLine(newLanV11 + (Convert.ToInt32(RequestAmanagerZ.Checked)));
-                        tw.WriteLine(e11 + (Convert.ToInt32(RequestAmanagerX.Checked)));
-                        tw.WriteLine(newLanV12 + (Convert.ToInt32(ifbackup.Checked)));
-                        tw.WriteLine(e12 + backup.Text);
-                        tw.WriteLine(newLanV13 + (Convert.ToInt32(ifround.Checked)));
+                        tw.WriteLine("server=" + server.Text);
+                        tw.WriteLine("catalog=" + catalog.Text);
+                        tw.WriteLine("sqluser=" + sqluser.Text);
+                        tw.WriteLine("sqlpass=" + sqlpass.Text);
+                        tw.WriteLine("custid=" + custid.Text);
+                        tw.WriteLine("serial=" + serial.Text);
+                        tw.WriteLine("kopaid=" + kopaid.Text);
+                        tw.WriteLine("mahsan=" + mahsan.Text);
+                        tw.WriteLine("snef=" + snef.Text);
+                        tw.WriteLine("workerid=" + workerid.Text);
+                        tw.WriteLine("workername=" + workername.Text);
+                        tw.WriteLine("fullscreen=" + Convert.ToInt32(fullscreen.Checked).ToString());
+                        tw.WriteLine("morethanoneprores=" + Convert.ToInt32(morethanonepro_res.Checked).ToString());
+                        tw.WriteLine("printer=" + printer.Text);
+                        tw.WriteLine("kopacustid=" + kopacustid.Text);
+                        tw.WriteLine("morethanoneprokopa=" + Convert.ToInt32(morethanonepro_kopa.Checked).ToString());
+                        tw.WriteLine("comport=" + comport.Text);
+                        tw.WriteLine("TerminalNumber=" + TerminalNumber.Text);
+                        tw.WriteLine("TerminalPassword=" + Terminalpassword.Text);
+                        tw.WriteLine("isres=" + (Convert.ToInt32(isres.Checked)));
+                        tw.WriteLine("isoptica=" + (Convert.ToInt32(isoptica.Checked)));
+                        tw.WriteLine("RequestAmanagerZ=" + (Convert.ToInt32(RequestAmanagerZ.Checked)));
+                        tw.WriteLine("RequestAmanagerX=" + (Convert.ToInt32(RequestAmanagerX.Checked)));
+                        tw.WriteLine("ifbackup=" + (Convert.ToInt32(ifbackup.Checked)));
+                        tw.WriteLine("backup=" + backup.Text);
+                        tw.WriteLine("ifround=" + (Convert.ToInt32(ifround.Checked)));
 
-                        tw.WriteLine(e13 + (Convert.ToInt32(ifshowscale.Checked)));
-                        tw.WriteLine(newLanV14 + (Convert.ToInt32(ifhishvonitmasbutton.Checked)));
-                        tw.WriteLine(e14 + (Convert.ToInt32(ifroundhalf.Checked)));
-                        tw.WriteLine(newLanV15 + (Convert.ToInt32(ifmanagerhanaha.Checked)));
-                        tw.WriteLine(e15 + scalemodel.SelectedIndex.ToString());
-                        tw.WriteLine(newLanV16 + (Convert.ToInt32(etsmotsrem.Checked)));
+                        tw.WriteLine("ifshowscale=" + (Convert.ToInt32(ifshowscale.Checked)));
+                        tw.WriteLine("ifhishvonitmasbutton=" + (Convert.ToInt32(ifhishvonitmasbutton.Checked)));
+                        tw.WriteLine("ifroundhalf=" + (Convert.ToInt32(ifroundhalf.Checked)));
+                        tw.WriteLine("ifmanagerhanaha=" + (Convert.ToInt32(ifmanagerhanaha.Checked)));
+                        tw.WriteLine("scalemodel=" + scalemodel.SelectedIndex.ToString());
+                        tw.WriteLine("etsmotsrem=" + (Convert.ToInt32(etsmotsrem.Checked)));
                         // ismokhran is a combo box, so its selected index is stored here, not a
                         // checked state.
-                        tw.WriteLine(e16 + (Convert.ToInt32(ismokhran.SelectedIndex)));
-                        tw.WriteLine(newLanV17 + (Convert.ToInt32(deletepro.Checked)));
-                        tw.WriteLine(e17 + (Convert.ToInt32(deletetable.Checked)));
-                        tw.WriteLine(newLanV18 + printer2.Text);
-                        tw.WriteLine(e18 + (Convert.ToInt32(lhsomtshlom.Checked)));
-                        tw.WriteLine(newLanV19 + (Convert.ToInt32(iftableopen.Checked)));
-                        tw.WriteLine(e19 + (Convert.ToInt32(ifautobackup.Checked)));
-                        tw.WriteLine(newLanV20 + sortby.SelectedIndex.ToString());
-                        tw.WriteLine(e20 + SMSkey.Text);
-                        tw.WriteLine(newLanV21 + SMSuser.Text);
-                        tw.WriteLine(e21 + SMSpassword.Text);
-                        tw.WriteLine(newLanV22 + SMSsender.Text);
-                        tw.WriteLine(e22 + (Convert.ToInt32(hokbutton.Checked)));
-                        tw.WriteLine(newLanV23 + (Convert.ToInt32(selectworker.Checked)));
-                        tw.WriteLine(e23 + (Convert.ToInt32(overwritebackup.Checked)));
-                        tw.WriteLine(newLanV24 + (Convert.ToInt32(perotmaam.Checked)));
-                        tw.WriteLine(e24 + (Convert.ToInt32(motsarnewline.Checked)));
-                        tw.WriteLine(newLanV25 + Convert.ToInt32(printcreditafterz.Checked).ToString());
-                        tw.WriteLine(e25 + Convert.ToInt32(pinpad.Checked).ToString());
+                        tw.WriteLine("ismokhran=" + (Convert.ToInt32(ismokhran.SelectedIndex)));
+                        tw.WriteLine("deletepro=" + (Convert.ToInt32(deletepro.Checked)));
+                        tw.WriteLine("deletetable=" + (Convert.ToInt32(deletetable.Checked)));
+                        tw.WriteLine("printer2=" + printer2.Text);
+                        tw.WriteLine("lhsomtshlom=" + (Convert.ToInt32(lhsomtshlom.Checked)));
+                        tw.WriteLine("iftableopen=" + (Convert.ToInt32(iftableopen.Checked)));
+                        tw.WriteLine("ifautobackup=" + (Convert.ToInt32(ifautobackup.Checked)));
+                        tw.WriteLine("sortby=" + sortby.SelectedIndex.ToString());
+                        tw.WriteLine("SMSkey=" + SMSkey.Text);
+                        tw.WriteLine("SMSuser=" + SMSuser.Text);
+                        tw.WriteLine("SMSpassword=" + SMSpassword.Text);
+                        tw.WriteLine("SMSsender=" + SMSsender.Text);
+                        tw.WriteLine("hokbutton=" + (Convert.ToInt32(hokbutton.Checked)));
+                        tw.WriteLine("selectworker=" + (Convert.ToInt32(selectworker.Checked)));
+                        tw.WriteLine("overwritebackup=" + (Convert.ToInt32(overwritebackup.Checked)));
+                        tw.WriteLine("perotmaam=" + (Convert.ToInt32(perotmaam.Checked)));
+                        tw.WriteLine("motsarnewline=" + (Convert.ToInt32(motsarnewline.Checked)));
+                        tw.WriteLine("printcreditafterz=" + Convert.ToInt32(printcreditafterz.Checked).ToString());
+                        tw.WriteLine("pinpad=" + Convert.ToInt32(pinpad.Checked).ToString());
                         // The stored value is "PINPAD" followed by the entered text. For example,
                         // 7 is written as pinpadcode=PINPAD7.
-                        tw.WriteLine(newLanV26 + "PINPAD" + pinpadcode.Text);
-                        tw.WriteLine(e26 + Convert.ToInt32(ifupdatemanager.Checked).ToString());
-                        tw.WriteLine(newLanV27 + Convert.ToInt32(ifnewcustmanager.Checked).ToString());
-                        tw.WriteLine(e27 + Convert.ToInt32(ifnewproduct.Checked).ToString());
-                        tw.WriteLine(newLanV28 + Convert.ToInt32(ifhakafamanagercust.Checked).ToString());
-                        tw.WriteLine(e28 + Convert.ToInt32(ifopencashmanager.Checked).ToString());
-                        tw.WriteLine(newLanV29 + Convert.ToInt32(barcodektsar.Checked).ToString());
-                        tw.WriteLine(e29 + mkhermkhera.Text);
-                        tw.WriteLine(newLanV30 + Convert.ToInt32(ifa4print.Checked).ToString());
-                        tw.WriteLine(e30 + Convert.ToInt32(issalok.Checked).ToString());
-                        tw.WriteLine(newLanV31 + LANG.Text);
-                        tw.WriteLine(e31 + Convert.ToInt32(Blockprice.Checked).ToString());
-                        tw.WriteLine(newLanV32 + Convert.ToInt32(lhsommkat.Checked).ToString());
-                        tw.WriteLine(e32 + TipMkat.Text);
-                        tw.WriteLine(newLanV33 + SodexoRestaurantID.Text);
-                        tw.WriteLine(e33 + SodewxoPosID.Text);
-                        tw.WriteLine(newLanV34 + SodexoCustId.Text);
-                        tw.WriteLine(e34 + Convert.ToInt32(lhsompret.Checked).ToString());
-                        tw.WriteLine(newLanV35 + Convert.ToInt32(movetableprint.Checked).ToString());
-                        tw.WriteLine(newLanV36 + Convert.ToInt32(shobarashrayprintBtn.Checked).ToString());
-                        tw.WriteLine(newLanV37 + Convert.ToInt32(SaveProInFaltureSystem.Checked).ToString());
-                        tw.WriteLine(newLanV38 + Convert.ToInt32(tableisbusy.Checked).ToString());
-                        tw.WriteLine(newLanV39 + Convert.ToInt32(ifzprinproducts.Checked).ToString());
-                        tw.WriteLine(newLanV40 + Convert.ToInt32(IfShowBonWindows.Checked).ToString());
-                        // comp holds comboBox1's SelectedIndex, taken once above.
-                        tw.WriteLine(newLanV41 + comp);
-                        tw.WriteLine(newLanV42 + WisepayPinPad_Address.Text);
-                        tw.WriteLine(newLanV43 + WisepayPinPad_Pincode.Text);
-                        tw.WriteLine(newLanV44 + sqlupdate.Text);
-                        tw.WriteLine(newLanV45 + Convert.ToInt32(ifclosezwithsal.Checked).ToString());
-                        tw.WriteLine(newLanV46 + Convert.ToInt32(selectPRO.Checked).ToString());
-                        tw.WriteLine(newLanV47 + Convert.ToInt32(hakafamail.Checked).ToString());
-                        tw.WriteLine(newLanV48 + Convert.ToInt32(LockUpdatePro.Checked).ToString());
-                        tw.WriteLine(newLanV49 + apikey.Text);
-                        tw.WriteLine(newLanV50 + siteId.Text);
-                        tw.WriteLine(newLanV51 + Convert.ToInt32(CurrentYetranotzero.Checked).ToString());
-                        tw.WriteLine(newLanV52 + TIP.Text);
-                        tw.WriteLine(newLanV53 + Convert.ToInt32(Blockall.Checked).ToString());
-                        tw.WriteLine(newLanV54 + Convert.ToInt32(TableOrder.Checked).ToString());
-                        tw.WriteLine(newLanV55 + deletetableprinter.Text);
-                        tw.WriteLine(newLanV56 + Convert.ToInt32(ptormaam.Checked).ToString());
-                        tw.WriteLine(newLanV57 + Convert.ToInt32(lhsomhanaha.Checked).ToString());
-                        tw.WriteLine(newLanV58 + Convert.ToInt32(lhsombetolmkhera.Checked).ToString());
-                        tw.WriteLine(newLanV59 + Convert.ToInt32(ExpiredDate.Checked).ToString());
-                        tw.WriteLine(newLanV60 + ptehatsholhanprinter.Text);
-                        tw.WriteLine(newLanV61 + Convert.ToInt32(hafekkabala.Checked).ToString());
-                        tw.WriteLine(newLanV62 + Convert.ToInt32(printyetra.Checked).ToString());
-                        tw.WriteLine(newLanV63 + Convert.ToInt32(autoworkerinkopa.Checked).ToString());
-                        tw.WriteLine(newLanV64 + HatUsername.Text);
-                        tw.WriteLine(newLanV65 + HatPassword.Text);
-                        tw.WriteLine(newLanV66 + Convert.ToInt32(neholvats.Checked).ToString());
-                        tw.WriteLine(newLanV67 + TipAhoz.Text);
+                        tw.WriteLine("pinpadcode=" + "PINPAD" + pinpadcode.Text);
+                        tw.WriteLine("ifupdatemanager=" + Convert.ToInt32(ifupdatemanager.Checked).ToString());
+                        tw.WriteLine("ifnewcustmanager=" + Convert.ToInt32(ifnewcustmanager.Checked).ToString());
+                        tw.WriteLine("ifnewproduct=" + Convert.ToInt32(ifnewproduct.Checked).ToString());
+                        tw.WriteLine("ifhakafamanagercust=" + Convert.ToInt32(ifhakafamanagercust.Checked).ToString());
+                        tw.WriteLine("ifopencashmanager=" + Convert.ToInt32(ifopencashmanager.Checked).ToString());
+                        tw.WriteLine("barcodektsar=" + Convert.ToInt32(barcodektsar.Checked).ToString());
+                        tw.WriteLine("mkhermkhera=" + mkhermkhera.Text);
+                        tw.WriteLine("ifa4print=" + Convert.ToInt32(ifa4print.Checked).ToString());
+                        tw.WriteLine("issalok=" + Convert.ToInt32(issalok.Checked).ToString());
+                        tw.WriteLine("Lang=" + LANG.Text);
+                        tw.WriteLine("Blockprice=" + Convert.ToInt32(Blockprice.Checked).ToString());
+                        tw.WriteLine("lhsommkat=" + Convert.ToInt32(lhsommkat.Checked).ToString());
+                        tw.WriteLine("TipMkat=" + TipMkat.Text);
+                        tw.WriteLine("SodexoRestaurantID=" + SodexoRestaurantID.Text);
+                        tw.WriteLine("SodewxoPosID=" + SodewxoPosID.Text);
+                        tw.WriteLine("SodexoCustId=" + SodexoCustId.Text);
+                        tw.WriteLine("lhsompret=" + Convert.ToInt32(lhsompret.Checked).ToString());
+                        tw.WriteLine("movetableprint=" + Convert.ToInt32(movetableprint.Checked).ToString());
+                        tw.WriteLine("shobarashrayprint=" + Convert.ToInt32(shobarashrayprintBtn.Checked).ToString());
+                        tw.WriteLine("SaveProInFaltureSystem=" + Convert.ToInt32(SaveProInFaltureSystem.Checked).ToString());
+                        tw.WriteLine("iftableisbusy=" + Convert.ToInt32(tableisbusy.Checked).ToString());
+                        tw.WriteLine("ifZPrinProducts=" + Convert.ToInt32(ifzprinproducts.Checked).ToString());
+                        tw.WriteLine("IfShowBonWindows=" + Convert.ToInt32(IfShowBonWindows.Checked).ToString());
+                        tw.WriteLine("ashraycompany=" + comboBox1.SelectedIndex.ToString());
+                        tw.WriteLine("WisepayPinPad_Address=" + WisepayPinPad_Address.Text);
+                        tw.WriteLine("WisepayPinPad_Pincode=" + WisepayPinPad_Pincode.Text);
+                        tw.WriteLine("SqlUpdateVer=" + sqlupdate.Text);
+                        tw.WriteLine("ifclosezwithsal=" + Convert.ToInt32(ifclosezwithsal.Checked).ToString());
+                        tw.WriteLine("selectPRO=" + Convert.ToInt32(selectPRO.Checked).ToString());
+                        tw.WriteLine("hakafasendmail=" + Convert.ToInt32(hakafamail.Checked).ToString());
+                        tw.WriteLine("lockupdatepro=" + Convert.ToInt32(LockUpdatePro.Checked).ToString());
+                        tw.WriteLine("apikey=" + apikey.Text);
+                        tw.WriteLine("siteId=" + siteId.Text);
+                        tw.WriteLine("CurrentYetranotzero=" + Convert.ToInt32(CurrentYetranotzero.Checked).ToString());
+                        tw.WriteLine("TIPORSERVICE=" + TIP.Text);
+                        tw.WriteLine("Blockall=" + Convert.ToInt32(Blockall.Checked).ToString());
+                        tw.WriteLine("TableOrder=" + Convert.ToInt32(TableOrder.Checked).ToString());
+                        tw.WriteLine("deletetableprinter=" + deletetableprinter.Text);
+                        tw.WriteLine("PtorMaam=" + Convert.ToInt32(ptormaam.Checked).ToString());
+                        tw.WriteLine("hanahalmotsar=" + Convert.ToInt32(lhsomhanaha.Checked).ToString());
+                        tw.WriteLine("lhsombetolmkheratools=" + Convert.ToInt32(lhsombetolmkhera.Checked).ToString());
+                        tw.WriteLine("ExpiredDate=" + Convert.ToInt32(ExpiredDate.Checked).ToString());
+                        tw.WriteLine("ptehatsholhan=" + ptehatsholhanprinter.Text);
+                        tw.WriteLine("hafekkabala=" + Convert.ToInt32(hafekkabala.Checked).ToString());
+                        tw.WriteLine("printyetra=" + Convert.ToInt32(printyetra.Checked).ToString());
+                        tw.WriteLine("autoworkerinkopa=" + Convert.ToInt32(autoworkerinkopa.Checked).ToString());
+                        tw.WriteLine("HatUsername=" + HatUsername.Text);
+                        tw.WriteLine("HatPassword=" + HatPassword.Text);
+                        tw.WriteLine("neholvats=" + Convert.ToInt32(neholvats.Checked).ToString());
+                        tw.WriteLine("TipAhoz=" + TipAhoz.Text);
                     }
 
                     // The Hidden attribute is set only after the writer is disposed and the file

@@ -10,33 +10,33 @@ namespace setting
     {
         private void dataGridView4_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            kopa2016.printers pp = new kopa2016.printers(this);
+            kopa2016.printers printersDialog = new kopa2016.printers(this);
             // Each of the four lists gets the installed printers before its Text is set below, so
             // a stored printer name can match a list entry.
-            pp.printer.Items.Clear();
+            printersDialog.printer.Items.Clear();
             foreach (String printer in PrinterSettings.InstalledPrinters)
-                pp.printer.Items.Add(printer);
+                printersDialog.printer.Items.Add(printer);
 
-            pp.printer2.Items.Clear();
+            printersDialog.printer2.Items.Clear();
             foreach (String printer in PrinterSettings.InstalledPrinters)
-                pp.printer2.Items.Add(printer);
-            pp.printer3.Items.Clear();
+                printersDialog.printer2.Items.Add(printer);
+            printersDialog.printer3.Items.Clear();
             foreach (String printer in PrinterSettings.InstalledPrinters)
-                pp.printer3.Items.Add(printer);
-            pp.printer4.Items.Clear();
+                printersDialog.printer3.Items.Add(printer);
+            printersDialog.printer4.Items.Clear();
             foreach (String printer in PrinterSettings.InstalledPrinters)
-                pp.printer4.Items.Add(printer);
+                printersDialog.printer4.Items.Add(printer);
 
-            pp.isupdate = 1;
+            printersDialog.isupdate = 1;
             // Cells 0–5 hold id, printer, name, printer2, printer3 and printer4 as filled by
             // button7_Click_1 and update().
-            pp.id = Convert.ToInt32(dataGridView4.CurrentRow.Cells[0].Value);
-            pp.textBox1.Text = dataGridView4.CurrentRow.Cells[2].Value.ToString();
-            pp.printer.Text = dataGridView4.CurrentRow.Cells[1].Value.ToString();
-            pp.printer2.Text = dataGridView4.CurrentRow.Cells[3].Value.ToString();
-            pp.printer3.Text = dataGridView4.CurrentRow.Cells[4].Value.ToString();
-            pp.printer4.Text = dataGridView4.CurrentRow.Cells[5].Value.ToString();
-            pp.ShowDialog();
+            printersDialog.id = Convert.ToInt32(dataGridView4.CurrentRow.Cells[0].Value);
+            printersDialog.textBox1.Text = dataGridView4.CurrentRow.Cells[2].Value.ToString();
+            printersDialog.printer.Text = dataGridView4.CurrentRow.Cells[1].Value.ToString();
+            printersDialog.printer2.Text = dataGridView4.CurrentRow.Cells[3].Value.ToString();
+            printersDialog.printer3.Text = dataGridView4.CurrentRow.Cells[4].Value.ToString();
+            printersDialog.printer4.Text = dataGridView4.CurrentRow.Cells[5].Value.ToString();
+            printersDialog.ShowDialog();
         }
 
         private void button13_Click(object sender, EventArgs e)
@@ -157,15 +157,15 @@ namespace setting
         private void button18_Click(object sender, EventArgs e)
         {
 
-            var importor = new frmImport(this);
-            importor.ShowDialog();
+            var importForm = new frmImport(this);
+            importForm.ShowDialog();
 
         }
 
         private void button19_Click(object sender, EventArgs e)
         {
-            var exportor = new frmExport(this);
-            exportor.ShowDialog();
+            var exportForm = new frmExport(this);
+            exportForm.ShowDialog();
 
         }
 
@@ -210,12 +210,12 @@ namespace setting
 
         private void button20_Click(object sender, EventArgs e)
         {
-            string iniciar = ConnectionString();
+            string connectionString = ConnectionString();
             // This replaces cnn with a connection built from the text fields, and later deletes
             // and update() use it. A newly constructed SqlConnection is closed, so the else branch
             // is the one that runs here.
             cnn?.Dispose();
-            cnn = new SqlConnection(iniciar);
+            cnn = new SqlConnection(connectionString);
             // reset cnn
             if (cnn.State == System.Data.ConnectionState.Open)
             {
@@ -230,7 +230,7 @@ namespace setting
             // whole table with the grid's contents. This delete runs before the try block, so an
             // exception here is not shown by the message box below.
             var transaction = cnn.BeginTransaction();
-            var sqlCmd1 = new SqlCommand($"DELETE FROM PresetsScales", cnn, transaction);
+            var sqlCmd1 = new SqlCommand("DELETE FROM PresetsScales", cnn, transaction);
             sqlCmd1.ExecuteNonQuery();
             try
             {
@@ -245,7 +245,7 @@ namespace setting
                     // grid's empty new-row line, whose cell values are null.
                     if (!string.IsNullOrWhiteSpace(name) && !string.IsNullOrWhiteSpace(ip))
                     {
-                        using (var cmd2 = new SqlCommand($"INSERT INTO PresetsScales (name, ip) VALUES (@name, @IP)", cnn, transaction))
+                        using (var cmd2 = new SqlCommand("INSERT INTO PresetsScales (name, ip) VALUES (@name, @IP)", cnn, transaction))
                         {
                             cmd2.Parameters.AddWithValue("@name", name);
                             cmd2.Parameters.AddWithValue("@IP", ip);

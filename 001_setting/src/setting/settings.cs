@@ -458,16 +458,16 @@ namespace setting
         /// <summary>
         /// Looks up the first line of app.txt in the working directory that starts with the given
         /// prefix and returns the text after its first '=', with all double quotes removed. For
-        /// example, a line reading server="db1" gives db1. The fallback word is returned when no
+        /// example, a line reading server="db1" gives db1. The fallback is returned when no
         /// line matches or when the value is empty. Matching is by prefix and is case-sensitive, so
         /// "ifround=" never matches an "ifroundhalf=" line. A missing app.txt makes File.ReadLines
         /// throw, and Form1_Load does not catch that.
         /// </summary>
-        public static string InsertLineInFile(string line, string word)
+        public static string ReadAppSetting(string key, string fallback)
         {
             foreach (string ln in File.ReadLines("app.txt"))
             {
-                if (ln.StartsWith(line))
+                if (ln.StartsWith(key))
                 {
                     // Only the first '=' ends the key, so a value that itself contains '=' comes
                     // back whole. For example, key=a=b gives a=b. The prefix always holds an
@@ -475,7 +475,7 @@ namespace setting
                     string configvar = ln.Replace("\"", "").Split(new[] { '=' }, 2)[1];
                     if (String.IsNullOrEmpty(configvar))
                     {
-                        return word;
+                        return fallback;
                     }
                     // Only the first matching line counts. Any later duplicate of the same key is
                     // ignored.
@@ -484,7 +484,7 @@ namespace setting
                 }
               
             }
-            return word;
+            return fallback;
         }
         /// <summary>
         /// Shows the second line of UPDATE\UPDATE.TXT under the application folder as the software
@@ -535,7 +535,7 @@ namespace setting
             ismokhran.SelectedIndex = 0;
             comboBox1.SelectedIndex = 0;
 
-            string li = "";
+            string value = "";
        
 
             // Each printer combo is filled before its saved name is assigned to Text. An empty
@@ -561,306 +561,306 @@ namespace setting
             prte_kopa.BringToFront();
             // The SQL fields must be filled before the database query near the end of this method,
             // which builds its connection string from them.
-            server.Text = InsertLineInFile("server=", "localhost");
-            catalog.Text = InsertLineInFile("catalog=", "SELRAVIO");
-            sqluser.Text = InsertLineInFile("sqluser=", "sa");
-            sqlpass.Text = InsertLineInFile("sqlpass=", "YOUR_SQL_PASSWORD");
-            custid.Text = InsertLineInFile("custid=", "");
-            serial.Text = InsertLineInFile("serial=", "");
-            kopaid.Text = InsertLineInFile("kopaid=", "1");
-            mahsan.Text = InsertLineInFile("mahsan=", "1");
-            snef.Text = InsertLineInFile("snef=", "1");
-            workerid.Text = InsertLineInFile("workerid=", "2");
-            workername.Text = InsertLineInFile("workername=", "קופאי");
+            server.Text = ReadAppSetting("server=", "localhost");
+            catalog.Text = ReadAppSetting("catalog=", "SELRAVIO");
+            sqluser.Text = ReadAppSetting("sqluser=", "sa");
+            sqlpass.Text = ReadAppSetting("sqlpass=", "YOUR_SQL_PASSWORD");
+            custid.Text = ReadAppSetting("custid=", "");
+            serial.Text = ReadAppSetting("serial=", "");
+            kopaid.Text = ReadAppSetting("kopaid=", "1");
+            mahsan.Text = ReadAppSetting("mahsan=", "1");
+            snef.Text = ReadAppSetting("snef=", "1");
+            workerid.Text = ReadAppSetting("workerid=", "2");
+            workername.Text = ReadAppSetting("workername=", "קופאי");
 
 
           
             // Each flag is checked only when the stored value is exactly "1". Any other value,
             // including "true" or " 1", leaves the box as the designer set it. The fallback for a
             // missing key is not always "1", so an absent key can turn a box on.
-            li = InsertLineInFile("fullscreen=", "1");
-            if (li == "1")
+            value = ReadAppSetting("fullscreen=", "1");
+            if (value == "1")
             {
                 fullscreen.Checked = true;
             }
          
-            li = InsertLineInFile("morethanoneprores=", "1");
-            if (li == "1")
+            value = ReadAppSetting("morethanoneprores=", "1");
+            if (value == "1")
             {
                 morethanonepro_res.Checked = true;
             }
-            printer.Text = InsertLineInFile("printer=", "Cash");
+            printer.Text = ReadAppSetting("printer=", "Cash");
            
-            kopacustid.Text = InsertLineInFile("kopacustid=", "1");
+            kopacustid.Text = ReadAppSetting("kopacustid=", "1");
           
-            li = InsertLineInFile("morethanoneprokopa=", "1");
-            if (li == "1")
+            value = ReadAppSetting("morethanoneprokopa=", "1");
+            if (value == "1")
             {
                 morethanonepro_kopa.Checked = true;
             }
-            comport.Text = InsertLineInFile("comport=", "com1");
-            TerminalNumber.Text = InsertLineInFile("TerminalNumber=", "");
-            Terminalpassword.Text = InsertLineInFile("TerminalPassword=", "");
-            li = InsertLineInFile("isres=", "1");
-            if (li == "1")
+            comport.Text = ReadAppSetting("comport=", "com1");
+            TerminalNumber.Text = ReadAppSetting("TerminalNumber=", "");
+            Terminalpassword.Text = ReadAppSetting("TerminalPassword=", "");
+            value = ReadAppSetting("isres=", "1");
+            if (value == "1")
             {
                 isres.Checked = true;
             }
 
 
-            li = InsertLineInFile("isoptica=", "1");
-            if (li == "1")
+            value = ReadAppSetting("isoptica=", "1");
+            if (value == "1")
             {
                 isoptica.Checked = true;
             }
 
 
-            li = InsertLineInFile("RequestAmanagerZ=", "1");
-            if (li == "1")
+            value = ReadAppSetting("RequestAmanagerZ=", "1");
+            if (value == "1")
             {
                 RequestAmanagerZ.Checked = true;
             }
           
-            li = InsertLineInFile("RequestAmanagerX=", "1");
-            if (li == "1")
+            value = ReadAppSetting("RequestAmanagerX=", "1");
+            if (value == "1")
             {
                 RequestAmanagerX.Checked = true;
             }
-            li = InsertLineInFile("ifbackup=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifbackup=", "1");
+            if (value == "1")
             {
                 ifbackup.Checked = true;
             }
-            backup.Text = InsertLineInFile("backup=", "D:/backup");
-            li = InsertLineInFile("ifround=", "1");
-            if (li == "1")
+            backup.Text = ReadAppSetting("backup=", "D:/backup");
+            value = ReadAppSetting("ifround=", "1");
+            if (value == "1")
             {
                 ifround.Checked = true;
             }
           
-            li = InsertLineInFile("ifshowscale=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifshowscale=", "1");
+            if (value == "1")
             {
                 ifshowscale.Checked = true;
             }
-            li = InsertLineInFile("ifhishvonitmasbutton=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifhishvonitmasbutton=", "1");
+            if (value == "1")
             {
                 ifhishvonitmasbutton.Checked = true;
             }
 
-            li = InsertLineInFile("ifroundhalf=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifroundhalf=", "1");
+            if (value == "1")
             {
                 ifroundhalf.Checked = true;
             }
             
             
-            li = InsertLineInFile("ifmanagerhanaha=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifmanagerhanaha=", "1");
+            if (value == "1")
             {
                 ifmanagerhanaha.Checked = true;
             }
-            li = InsertLineInFile("scalemodel=", "1");
+            value = ReadAppSetting("scalemodel=", "1");
             // A value that is not a number throws FormatException, and this method does not catch
             // it. An index outside the combo's item range throws ArgumentOutOfRangeException. The
             // same applies to sortby below.
-            scalemodel.SelectedIndex = System.Convert.ToInt32(li);
+            scalemodel.SelectedIndex = System.Convert.ToInt32(value);
             
-            li = InsertLineInFile("etsmotsrem=", "0");
-            if (li == "1")
+            value = ReadAppSetting("etsmotsrem=", "0");
+            if (value == "1")
             {
                 etsmotsrem.Checked = true;
             }
 
             // Stored values 1, 2 and 3 select that index. Any other value keeps the index 0 set
             // at the top of the method.
-            li = InsertLineInFile("ismokhran=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ismokhran=", "0");
+            if (value == "1")
             {
                 ismokhran.SelectedIndex = 1;
             }
-            if (li == "2")
+            if (value == "2")
             {
                 ismokhran.SelectedIndex =2;
             }
-            if (li == "3")
+            if (value == "3")
             {
                 ismokhran.SelectedIndex = 3;
             }
-            li = InsertLineInFile("deletepro=", "0");
-            if (li == "1")
+            value = ReadAppSetting("deletepro=", "0");
+            if (value == "1")
             {
                 deletepro.Checked = true;
             }
-            li = InsertLineInFile("deletetable=", "0");
-            if (li == "1")
+            value = ReadAppSetting("deletetable=", "0");
+            if (value == "1")
             {
                 deletetable.Checked = true;
             }
-            printer2.Text = InsertLineInFile("printer2=", "Cash");
-            li = InsertLineInFile("lhsomtshlom=", "0");
-            if (li == "1")
+            printer2.Text = ReadAppSetting("printer2=", "Cash");
+            value = ReadAppSetting("lhsomtshlom=", "0");
+            if (value == "1")
             {
                 lhsomtshlom.Checked = true;
             }
-            li = InsertLineInFile("iftableopen=", "0");
-            if (li == "1")
+            value = ReadAppSetting("iftableopen=", "0");
+            if (value == "1")
             {
                 iftableopen.Checked = true;
             }
-            li = InsertLineInFile("ifautobackup=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ifautobackup=", "0");
+            if (value == "1")
             {
                 ifautobackup.Checked = true;
             }
-            li = InsertLineInFile("sortby=", "0");
-            sortby.SelectedIndex = System.Convert.ToInt32(li);
-            SMSkey.Text = InsertLineInFile("SMSkey=", "");
-            SMSuser.Text = InsertLineInFile("SMSuser=", "");
-            SMSpassword.Text = InsertLineInFile("SMSpassword=", "");
-            SMSsender.Text = InsertLineInFile("SMSsender=", "");
-            li = InsertLineInFile("hokbutton=", "1");
-            if (li == "1")
+            value = ReadAppSetting("sortby=", "0");
+            sortby.SelectedIndex = System.Convert.ToInt32(value);
+            SMSkey.Text = ReadAppSetting("SMSkey=", "");
+            SMSuser.Text = ReadAppSetting("SMSuser=", "");
+            SMSpassword.Text = ReadAppSetting("SMSpassword=", "");
+            SMSsender.Text = ReadAppSetting("SMSsender=", "");
+            value = ReadAppSetting("hokbutton=", "1");
+            if (value == "1")
             {
                 hokbutton.Checked = true;
             }
-            li = InsertLineInFile("selectworker=", "1");
-            if (li == "1")
+            value = ReadAppSetting("selectworker=", "1");
+            if (value == "1")
             {
                 selectworker.Checked = true;
             }
 
-            li = InsertLineInFile("overwritebackup=", "1");
-            if (li == "1")
+            value = ReadAppSetting("overwritebackup=", "1");
+            if (value == "1")
             {
                 overwritebackup.Checked = true;
             }
             
-            li = InsertLineInFile("perotmaam=", "0");
-            if (li == "1")
+            value = ReadAppSetting("perotmaam=", "0");
+            if (value == "1")
             {
                 perotmaam.Checked = true;
             }
-            li = InsertLineInFile("motsarnewline=", "1");
-            if (li == "1")
+            value = ReadAppSetting("motsarnewline=", "1");
+            if (value == "1")
             {
                 motsarnewline.Checked = true;
             }
-            li = InsertLineInFile("printcreditafterz=", "1");
-            if (li == "1")
+            value = ReadAppSetting("printcreditafterz=", "1");
+            if (value == "1")
             {
                 printcreditafterz.Checked = true;
             }
-            li = InsertLineInFile("pinpad=", "1");
-            if (li == "1")
+            value = ReadAppSetting("pinpad=", "1");
+            if (value == "1")
             {
                 pinpad.Checked = true;
             }
 
            
 
-            li = InsertLineInFile("pinpadcode=", "PINPAD");
+            value = ReadAppSetting("pinpadcode=", "PINPAD");
             // The first six characters are dropped, so a stored value such as PINPAD1234 shows
             // 1234. The fallback PINPAD becomes empty. A value shorter than six characters throws
             // ArgumentOutOfRangeException.
-            pinpadcode.Text =li.Remove(0,6);
-            li = InsertLineInFile("ifupdatemanager=", "0");
-            if (li == "1")
+            pinpadcode.Text =value.Remove(0,6);
+            value = ReadAppSetting("ifupdatemanager=", "0");
+            if (value == "1")
             {
                 ifupdatemanager.Checked = true;
             }
-            li = InsertLineInFile("ifnewcustmanager=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ifnewcustmanager=", "0");
+            if (value == "1")
             {
                 ifnewcustmanager.Checked = true;
             }
-            li = InsertLineInFile("ifnewproduct=", "1");
-            if (li == "1")
+            value = ReadAppSetting("ifnewproduct=", "1");
+            if (value == "1")
             {
                 ifnewproduct.Checked = true;
             }
-            li = InsertLineInFile("ifhakafamanagercust=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ifhakafamanagercust=", "0");
+            if (value == "1")
             {
                 ifhakafamanagercust.Checked = true;
             }
-            li = InsertLineInFile("ifopencashmanager=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ifopencashmanager=", "0");
+            if (value == "1")
             {
                 ifopencashmanager.Checked = true;
             }
-            li = InsertLineInFile("barcodektsar=", "0");
-            if (li == "1")
+            value = ReadAppSetting("barcodektsar=", "0");
+            if (value == "1")
             {
                 barcodektsar.Checked = true;
             }
-            mkhermkhera.Text = InsertLineInFile("mkhermkhera=", "12");
-            li = InsertLineInFile("ifa4print=", "0");
-            if (li == "1")
+            mkhermkhera.Text = ReadAppSetting("mkhermkhera=", "12");
+            value = ReadAppSetting("ifa4print=", "0");
+            if (value == "1")
             {
                 ifa4print.Checked = true;
             }
-            li = InsertLineInFile("issalok=", "1");
-            if (li == "1")
+            value = ReadAppSetting("issalok=", "1");
+            if (value == "1")
             {
                 issalok.Checked = true;
             }
-            LANG.Text = InsertLineInFile("Lang=", "HE");
+            LANG.Text = ReadAppSetting("Lang=", "HE");
           
             
 
             
-            li = InsertLineInFile("Blockprice=", "0");
-            if (li == "1")
+            value = ReadAppSetting("Blockprice=", "0");
+            if (value == "1")
             {
                 Blockprice.Checked = true;
             }
-            li = InsertLineInFile("lhsommkat=", "1");
-            if (li == "1")
+            value = ReadAppSetting("lhsommkat=", "1");
+            if (value == "1")
             {
                 lhsommkat.Checked = true;
             }
             
-            TipMkat.Text = InsertLineInFile("TipMkat=", "0");
-            SodexoRestaurantID.Text = InsertLineInFile("SodexoRestaurantID=", "");
-            SodewxoPosID.Text = InsertLineInFile("SodewxoPosID=", "");
-            SodexoCustId.Text = InsertLineInFile("SodexoCustId=", "");
-            li = InsertLineInFile("lhsompret=", "0");
-            if (li == "1")
+            TipMkat.Text = ReadAppSetting("TipMkat=", "0");
+            SodexoRestaurantID.Text = ReadAppSetting("SodexoRestaurantID=", "");
+            SodewxoPosID.Text = ReadAppSetting("SodewxoPosID=", "");
+            SodexoCustId.Text = ReadAppSetting("SodexoCustId=", "");
+            value = ReadAppSetting("lhsompret=", "0");
+            if (value == "1")
             {
                 lhsompret.Checked = true;
             }
           
-            li = InsertLineInFile("movetableprint=", "0");
-            if (li == "1")
+            value = ReadAppSetting("movetableprint=", "0");
+            if (value == "1")
             {
                 movetableprint.Checked = true;
             }
 
-            li = InsertLineInFile("shobarashrayprint=", "1");
-            if (li == "1")
+            value = ReadAppSetting("shobarashrayprint=", "1");
+            if (value == "1")
             {
                 shobarashrayprintBtn.Checked = true;
             }
-            li = InsertLineInFile("SaveProInFaltureSystem=", "0");
-            if (li == "1")
+            value = ReadAppSetting("SaveProInFaltureSystem=", "0");
+            if (value == "1")
             {
                 SaveProInFaltureSystem.Checked = true;
             }
-            li = InsertLineInFile("iftableisbusy=", "0");
-            if (li == "1")
+            value = ReadAppSetting("iftableisbusy=", "0");
+            if (value == "1")
             {
                 tableisbusy.Checked = true;
             }
-            li = InsertLineInFile("ifZPrinProducts=", "0");
-            if (li == "1")
+            value = ReadAppSetting("ifZPrinProducts=", "0");
+            if (value == "1")
             {
                 ifzprinproducts.Checked = true;
             }
 
-            li = InsertLineInFile("IfShowBonWindows=", "1");
-            if (li == "1")
+            value = ReadAppSetting("IfShowBonWindows=", "1");
+            if (value == "1")
             {
                 IfShowBonWindows.Checked = true;
             }
@@ -870,16 +870,16 @@ namespace setting
             
             // Only the values 0, 1 and 2 change the selection. Anything else keeps index 0, which
             // was set at the top of the method.
-            li = InsertLineInFile("ashraycompany=", "0");
-            if (li == "0")
+            value = ReadAppSetting("ashraycompany=", "0");
+            if (value == "0")
             {
                 comboBox1.SelectedIndex = 0;
             }
-            if (li == "1")
+            if (value == "1")
             {
                 comboBox1.SelectedIndex = 1;
             }
-            if (li == "2")
+            if (value == "2")
             {
                 comboBox1.SelectedIndex = 2;
             }
@@ -887,99 +887,99 @@ namespace setting
 
 
 
-            WisepayPinPad_Address.Text = InsertLineInFile("WisepayPinPad_Address=", "");
-           WisepayPinPad_Pincode.Text = InsertLineInFile("WisepayPinPad_Pincode=", "");
+            WisepayPinPad_Address.Text = ReadAppSetting("WisepayPinPad_Address=", "");
+           WisepayPinPad_Pincode.Text = ReadAppSetting("WisepayPinPad_Pincode=", "");
 
 
-           sqlupdate.Text = InsertLineInFile("SqlUpdateVer=", "01012010");
+           sqlupdate.Text = ReadAppSetting("SqlUpdateVer=", "01012010");
 
-           li = InsertLineInFile("ifclosezwithsal=", "0");
-           if (li == "1")
+           value = ReadAppSetting("ifclosezwithsal=", "0");
+           if (value == "1")
            {
                ifclosezwithsal.Checked = true;
            }
-           li = InsertLineInFile("selectPRO=", "1");
-           if (li == "1")
+           value = ReadAppSetting("selectPRO=", "1");
+           if (value == "1")
            {
                selectPRO.Checked = true;
            }
-           li = InsertLineInFile("hakafasendmail=", "0");
-           if (li == "1")
+           value = ReadAppSetting("hakafasendmail=", "0");
+           if (value == "1")
            {
                hakafamail.Checked = true;
            }
-           li = InsertLineInFile("lockupdatepro=", "0");
-           if (li == "1")
+           value = ReadAppSetting("lockupdatepro=", "0");
+           if (value == "1")
            {
                LockUpdatePro.Checked = true;
            }
-           apikey.Text = InsertLineInFile("apikey=", "");
-           siteId.Text = InsertLineInFile("siteId=", "");
-           li = InsertLineInFile("CurrentYetranotzero=", "0");
-           if (li == "1")
+           apikey.Text = ReadAppSetting("apikey=", "");
+           siteId.Text = ReadAppSetting("siteId=", "");
+           value = ReadAppSetting("CurrentYetranotzero=", "0");
+           if (value == "1")
            {
                CurrentYetranotzero.Checked = true;
            }
 
-           TIP.Text = InsertLineInFile("TIPORSERVICE=", "טיפ");
+           TIP.Text = ReadAppSetting("TIPORSERVICE=", "טיפ");
 
 
-           li = InsertLineInFile("Blockall=", "0");
-           if (li == "1")
+           value = ReadAppSetting("Blockall=", "0");
+           if (value == "1")
            {
                Blockall.Checked = true;
            }
 
 
-           li = InsertLineInFile("TableOrder=", "0");
-           if (li == "1")
+           value = ReadAppSetting("TableOrder=", "0");
+           if (value == "1")
            {
                TableOrder.Checked = true;
            }
 
 
-           deletetableprinter.Text = InsertLineInFile("deletetableprinter=", "");
+           deletetableprinter.Text = ReadAppSetting("deletetableprinter=", "");
 
 
-           li = InsertLineInFile("PtorMaam=", "0");
-           if (li == "1")
+           value = ReadAppSetting("PtorMaam=", "0");
+           if (value == "1")
            {
                ptormaam.Checked = true;
            }
-           li = InsertLineInFile("lhsombetolmkheratools=", "0");
-           if (li == "1")
+           value = ReadAppSetting("lhsombetolmkheratools=", "0");
+           if (value == "1")
            {
                lhsombetolmkhera.Checked = true;
            }
-           li = InsertLineInFile("hanahalmotsar=", "0");
-           if (li == "1")
+           value = ReadAppSetting("hanahalmotsar=", "0");
+           if (value == "1")
            {
                lhsomhanaha.Checked = true;
            }
-           li = InsertLineInFile("ExpiredDate=", "0");
-           if (li == "1")
+           value = ReadAppSetting("ExpiredDate=", "0");
+           if (value == "1")
            {
                ExpiredDate.Checked = true;
            }
-           ptehatsholhanprinter.Text = InsertLineInFile("ptehatsholhan=", "");
-           li = InsertLineInFile("hafekkabala=", "0");
-           if (li == "1")
+           ptehatsholhanprinter.Text = ReadAppSetting("ptehatsholhan=", "");
+           value = ReadAppSetting("hafekkabala=", "0");
+           if (value == "1")
            {
                hafekkabala.Checked = true;
            }
            
-           li = InsertLineInFile("printyetra=", "0");
-           if (li == "1")
+           value = ReadAppSetting("printyetra=", "0");
+           if (value == "1")
            {
                printyetra.Checked = true;
            }
-           li = InsertLineInFile("autoworkerinkopa=", "0");
-           if (li == "1")
+           value = ReadAppSetting("autoworkerinkopa=", "0");
+           if (value == "1")
            {
                autoworkerinkopa.Checked = true;
            }
-           li= InsertLineInFile("neholvats=", "0");
-           if (li == "1")
+           value= ReadAppSetting("neholvats=", "0");
+           if (value == "1")
            {
                neholvats.Checked = true;
            }
@@ -1028,10 +1028,10 @@ namespace setting
 
             // These keys are read after the database block, so they still load when the query
             // fails.
-            HatUsername.Text = InsertLineInFile("HatUsername=", "");
-            HatPassword.Text = InsertLineInFile("HatPassword=", "");
+            HatUsername.Text = ReadAppSetting("HatUsername=", "");
+            HatPassword.Text = ReadAppSetting("HatPassword=", "");
 
-            TipAhoz.Text = InsertLineInFile("TipAhoz=", "0");
+            TipAhoz.Text = ReadAppSetting("TipAhoz=", "0");
 
             LoadSoftwareVersion();
         }
