@@ -9,7 +9,7 @@ cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; }
 trap cleanup EXIT
 # SQL Server stand-in on port 1433, a fresh database folder each run
 data=$(mktemp -d)
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" --schema 001_setting/schema.sql & pids+=($!)
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data" --schema SELRAVIO/schema.sql & pids+=($!)
 # backup upload stand-in for TorsaRex
 export UPLOAD_FOLDER=$(mktemp -d)
 dotnet stubs/BackupUpload/bin/Debug/net10.0/BackupUpload.dll --folder "$UPLOAD_FOLDER" & pids+=($!)
@@ -21,7 +21,7 @@ dotnet stubs/MealCard/bin/Debug/net10.0/MealCard.dll & pids+=($!)
 export MAIL_FOLDER=$(mktemp -d)
 dotnet stubs/SmtpSink/bin/Debug/net10.0/SmtpSink.dll --folder "$MAIL_FOLDER" & pids+=($!)
 # the pin-pad driver stand-in, built beside SELRAVIO.exe
-export LD_LIBRARY_PATH=$PWD/001_setting/bin/Debug/net48${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}
+export LD_LIBRARY_PATH=$PWD/SELRAVIO/bin/Debug/net48${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}
 for port in 1433 8089 8091 8092 2525; do
   for i in $(seq 50); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 done
