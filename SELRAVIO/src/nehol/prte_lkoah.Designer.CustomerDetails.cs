@@ -14,7 +14,7 @@ namespace SELRAVIO.nehol
         /// The inner layout is top-docked and auto-sized, so the AutoScroll panel scrolls once its
         /// rows outgrow 459 pixels.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeCustomerDetails()
         {
             frame_prte_lkoahbox.Margin = new Padding(0);
             frame_prte_lkoahbox.Name = "frame_prte_lkoahbox";

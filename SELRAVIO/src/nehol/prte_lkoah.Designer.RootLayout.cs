@@ -19,7 +19,7 @@ namespace SELRAVIO.nehol
         /// Root rows are a 64px header, a workspace filling the rest and an auto-sized footer;
         /// navigation stays 212px. Resume calls stay last.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeRootLayout()
         {
             this.modernRoot.Controls.Add(this.workspaceLayout, 0, 1);
             this.modernRoot.Controls.Add(this.modernFooter, 0, 2);

@@ -1026,13 +1026,13 @@ namespace SELRAVIO.nehol
             this.frame_criditbox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.frame_criditbox.Location = new System.Drawing.Point(12, 26);
             this.frame_criditbox.Margin = new System.Windows.Forms.Padding(0);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
+            this.InitializePaymentsAndServices();
+            this.InitializeLicencesRemindersAndCheques();
+            this.InitializeOverviewAndCheques();
+            this.InitializeCustomerDetails();
+            this.InitializeLedgerAndDeliveryNotes();
+            this.InitializeProductsAndAgreements();
+            this.InitializeRootLayout();
         }
     }
 }

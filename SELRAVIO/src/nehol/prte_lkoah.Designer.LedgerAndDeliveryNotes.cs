@@ -6,7 +6,7 @@ namespace SELRAVIO.nehol
 {
     public partial class prte_lkoah
     {
-        private void InitializeComponentPart6()
+        private void InitializeLedgerAndDeliveryNotes()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1209 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1210 = new System.Windows.Forms.DataGridViewCellStyle();

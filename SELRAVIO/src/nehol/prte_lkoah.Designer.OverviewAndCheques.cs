@@ -9,7 +9,7 @@ namespace SELRAVIO.nehol
         /// Sets properties on the cheque and customer-detail controls, so every control must
         /// already be constructed before this runs.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeOverviewAndCheques()
         {
             // ==================== checkSearch ====================
             checkSearch.Dock         = DockStyle.Top;

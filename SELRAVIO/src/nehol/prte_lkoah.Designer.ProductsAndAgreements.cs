@@ -18,7 +18,7 @@ namespace SELRAVIO.nehol
         /// Lays out the purchased-products grid with its date and field filters, totals, action
         /// buttons and the agreements box; reminder and balance controls start hidden.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeProductsAndAgreements()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -11,9 +11,10 @@ namespace SELRAVIO.nehol
     public partial class prte_lkoah : Form
     {
         /// <summary>
-        /// Third layout step; its two local cell styles style only rshionlist.
+        /// Lays out the service-call footer, licences, reminders and cheque filters; its two local
+        /// cell styles style only rshionlist.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLicencesRemindersAndCheques()
         {
             DataGridViewCellStyle alternatingCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle headerCellStyle = new DataGridViewCellStyle();

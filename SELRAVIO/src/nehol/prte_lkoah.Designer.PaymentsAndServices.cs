@@ -9,7 +9,7 @@ namespace SELRAVIO.nehol
         /// <summary>
         /// Lays out the card, direct-debit and call-list panels; the controls must already exist.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializePaymentsAndServices()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
