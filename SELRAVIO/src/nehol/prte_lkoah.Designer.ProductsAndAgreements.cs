@@ -778,20 +778,20 @@ namespace SELRAVIO.nehol
             this.tzkoretnotes.TabIndex = 1;
             this.tzkoretnotes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tzkoretnotes.Visible = false;
-            this.modernFooter.AutoSize = true;
-            this.modernFooter.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.modernFooter.BackColor = System.Drawing.Color.White;
-            this.modernFooter.Controls.Add(this.footerActions);
-            this.modernFooter.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.modernFooter.Font = new System.Drawing.Font("Segoe UI", 9.5F);
-            this.modernFooter.Location = new System.Drawing.Point(0, 657);
-            this.modernFooter.Margin = new System.Windows.Forms.Padding(0);
-            this.modernFooter.MinimumSize = new System.Drawing.Size(0, 60);
-            this.modernFooter.Name = "modernFooter";
-            this.modernFooter.Padding = new System.Windows.Forms.Padding(12, 4, 12, 4);
-            this.modernFooter.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.modernFooter.Size = new System.Drawing.Size(1180, 63);
-            this.modernFooter.TabIndex = 2;
+            this.footerPanel.AutoSize = true;
+            this.footerPanel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.footerPanel.BackColor = System.Drawing.Color.White;
+            this.footerPanel.Controls.Add(this.footerActions);
+            this.footerPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.footerPanel.Font = new System.Drawing.Font("Segoe UI", 9.5F);
+            this.footerPanel.Location = new System.Drawing.Point(0, 657);
+            this.footerPanel.Margin = new System.Windows.Forms.Padding(0);
+            this.footerPanel.MinimumSize = new System.Drawing.Size(0, 60);
+            this.footerPanel.Name = "footerPanel";
+            this.footerPanel.Padding = new System.Windows.Forms.Padding(12, 4, 12, 4);
+            this.footerPanel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.footerPanel.Size = new System.Drawing.Size(1180, 63);
+            this.footerPanel.TabIndex = 2;
             this.footerActions.AutoSize = true;
             this.footerActions.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.footerActions.Controls.Add(this.exit);
@@ -867,10 +867,10 @@ namespace SELRAVIO.nehol
             this.sog_lkoah.TabIndex = 19;
             this.sog_lkoah.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.sog_lkoah.Visible = false;
-            this.modernRoot.BackColor = System.Drawing.Color.FromArgb(241, 245, 249);
-            this.modernRoot.ColumnCount = 1;
-            this.modernRoot.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.modernRoot.Controls.Add(this.modernHeader, 0, 0);
+            this.rootLayout.BackColor = System.Drawing.Color.FromArgb(241, 245, 249);
+            this.rootLayout.ColumnCount = 1;
+            this.rootLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.rootLayout.Controls.Add(this.headerPanel, 0, 0);
         }
     }
 }

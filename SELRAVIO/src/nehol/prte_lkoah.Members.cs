@@ -33,11 +33,11 @@ namespace SELRAVIO.nehol
         private System.Windows.Forms.Button button7;
         private System.Windows.Forms.Button button8;
         private System.Windows.Forms.Button rshionotbut;
-        private System.Windows.Forms.Panel modernHeader;
-        private System.Windows.Forms.Label lblModernTitle;
-        private System.Windows.Forms.FlowLayoutPanel modernNavigation;
+        private System.Windows.Forms.Panel headerPanel;
+        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.FlowLayoutPanel navigationPanel;
         private System.Windows.Forms.Button button26;
-        private System.Windows.Forms.Panel modernContent;
+        private System.Windows.Forms.Panel contentPanel;
         private System.Windows.Forms.GroupBox grbpay;
         private System.Windows.Forms.Panel scroll_grbpay;
         private System.Windows.Forms.TableLayoutPanel layout_grbpay;
@@ -465,13 +465,13 @@ namespace SELRAVIO.nehol
         private System.Windows.Forms.DateTimePicker tzkoretdate;
         private System.Windows.Forms.Label label55;
         private System.Windows.Forms.TextBox tzkoretnotes;
-        private System.Windows.Forms.Panel modernFooter;
+        private System.Windows.Forms.Panel footerPanel;
         private System.Windows.Forms.FlowLayoutPanel footerActions;
         private System.Windows.Forms.Button exit;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label sog_lkoah;
-        private System.Windows.Forms.TableLayoutPanel modernRoot;
+        private System.Windows.Forms.TableLayoutPanel rootLayout;
         private System.Windows.Forms.TableLayoutPanel workspaceLayout;
         private System.Drawing.Printing.PrintDocument krteset;
 
