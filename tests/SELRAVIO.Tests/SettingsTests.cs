@@ -54,6 +54,14 @@ namespace SELRAVIO.Tests
                 Dismiss(() => Click(form, "button11_Click"));
                 Assert.Equal(2, Directory.GetFiles(".", "app(*).txt").Length);
                 Assert.Equal("0962210", Query("SELECT terminalNumber FROM Pelecard_parameters WHERE kopaid = '1'").Rows.Cast<System.Data.DataRow>().Single()[0]);
+                // With no server on the port the database part fails, and the save is not reported as a success.
+                var closed = new TcpListener(IPAddress.Loopback, 0);
+                closed.Start();
+                form.server.Text = "127.0.0.1," + ((IPEndPoint)closed.LocalEndpoint).Port;
+                closed.Stop();
+                var shown = Dismiss(() => Click(form, "button11_Click"));
+                Assert.Contains(shown, s => s.Contains("בדוק הגדרות SQL"));
+                Assert.DoesNotContain("עודכן בהצלחה", shown);
             }
         }
 

@@ -13,8 +13,8 @@ namespace setting
         /// <summary>
         /// Saves all terminal options. It first writes the two Wisepay values to the app config,
         /// then opens the connection, rewrites app.txt from scratch, and finally stores the screen,
-        /// drawer-timer and Pelecard values in the database. The success message at the end always
-        /// appears, even when the database part failed.
+        /// drawer-timer and Pelecard values in the database. The success message at the end appears
+        /// only when the database part succeeded too; otherwise the SQL-settings dialog is shown.
         /// </summary>
         private void button11_Click(object sender, EventArgs e)
         {
@@ -245,6 +245,7 @@ END", cnn);
                 remark d = new remark();
                 d.remark1.Text = "בדוק הגדרות SQL";
                 d.ShowDialog();
+                return;
             }
             MessageBox.Show("עודכן בהצלחה");
 
