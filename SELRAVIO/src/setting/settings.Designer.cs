@@ -2810,7 +2810,7 @@ namespace setting
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "הגדרות קופה";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.setting_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.settings_Load);
             this.prte_kopa.ResumeLayout(false);
             this.prte_kopa.PerformLayout();
             this.groupBox3.ResumeLayout(false);

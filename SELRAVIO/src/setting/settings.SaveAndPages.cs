@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Data.SqlClient;
-using System.Configuration;
 using System.Data;
 using kopa2016;
 
@@ -121,7 +120,7 @@ namespace setting
                         tw.WriteLine("etsmotsrem=" + (Convert.ToInt32(etsmotsrem.Checked)));
                         // ismokhran is a combo box, so its selected index is stored here, not a
                         // checked state.
-                        tw.WriteLine("ismokhran=" + (Convert.ToInt32(ismokhran.SelectedIndex)));
+                        tw.WriteLine("ismokhran=" + ismokhran.SelectedIndex);
                         tw.WriteLine("deletepro=" + (Convert.ToInt32(deletepro.Checked)));
                         tw.WriteLine("deletetable=" + (Convert.ToInt32(deletetable.Checked)));
                         tw.WriteLine("printer2=" + printer2.Text);
@@ -242,9 +241,9 @@ END", cnn);
             catch
             {
        
-                remark d = new remark();
-                d.remark1.Text = "בדוק הגדרות SQL";
-                d.ShowDialog();
+                remark message = new remark();
+                message.remark1.Text = "בדוק הגדרות SQL";
+                message.ShowDialog();
                 return;
             }
             MessageBox.Show("עודכן בהצלחה");
@@ -349,9 +348,6 @@ END", cnn);
 
             }
             msof.BringToFront();
-            string execAssemblyConfigFile = "SELRAVIO.exe.config";
-            var config1 = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = execAssemblyConfigFile }, ConfigurationUserLevel.None);
-            var settings = config1.AppSettings.Settings;
             WisepayPinPad_Address.Text = dataconnection[0].getWisepayPinPad_Address();
             WisepayPinPad_Pincode.Text = dataconnection[0].getWisepayPinPad_Pincode();
             if (cnn.State == System.Data.ConnectionState.Open)
@@ -511,9 +507,9 @@ END", cnn);
             {
 
 
-                remark d = new remark();
-                d.remark1.Text = "בדוק הגדרות SQL";
-                d.ShowDialog();
+                remark message = new remark();
+                message.remark1.Text = "בדוק הגדרות SQL";
+                message.ShowDialog();
             }
            
         }
@@ -643,9 +639,9 @@ END", cnn);
             {
 
 
-                remark d = new remark();
-                d.remark1.Text = "בדוק הגדרות SQL";
-                d.ShowDialog();
+                remark message = new remark();
+                message.remark1.Text = "בדוק הגדרות SQL";
+                message.ShowDialog();
             }
         }
 
@@ -655,12 +651,12 @@ END", cnn);
         /// </summary>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            ezor ss = new ezor(this);
-            ss.id = Convert.ToInt32(dataGridView1.CurrentRow.Cells[0].Value);
-            ss.textBox1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
-            ss.isupdate = 1;
-            ss.button1.Text = "עדכן";
-            ss.ShowDialog();
+            ezor areaDialog = new ezor(this);
+            areaDialog.id = Convert.ToInt32(dataGridView1.CurrentRow.Cells[0].Value);
+            areaDialog.textBox1.Text = dataGridView1.CurrentRow.Cells[1].Value.ToString();
+            areaDialog.isupdate = 1;
+            areaDialog.button1.Text = "עדכן";
+            areaDialog.ShowDialog();
         }
 
         /// <summary>
@@ -669,13 +665,13 @@ END", cnn);
         /// </summary>
         private void dataGridView2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            table ss = new table(this);
-            ss.ezor = Convert.ToInt32(dataGridView2.CurrentRow.Cells[1].Value);
-            ss.textBox1.Text = dataGridView2.CurrentRow.Cells[0].Value.ToString();
-            ss.isupdate = 1;
-            ss.tableid = Convert.ToInt32(dataGridView2.CurrentRow.Cells[0].Value);
-            ss.button2.Text = "עדכן";
-            ss.ShowDialog();
+            table tableDialog = new table(this);
+            tableDialog.ezor = Convert.ToInt32(dataGridView2.CurrentRow.Cells[1].Value);
+            tableDialog.textBox1.Text = dataGridView2.CurrentRow.Cells[0].Value.ToString();
+            tableDialog.isupdate = 1;
+            tableDialog.tableid = Convert.ToInt32(dataGridView2.CurrentRow.Cells[0].Value);
+            tableDialog.button2.Text = "עדכן";
+            tableDialog.ShowDialog();
         }
 
         /// <summary>
@@ -683,8 +679,8 @@ END", cnn);
         /// </summary>
         private void button9_Click_1(object sender, EventArgs e)
         {
-            ezor eze = new ezor(this);
-            eze.ShowDialog();
+            ezor areaDialog = new ezor(this);
+            areaDialog.ShowDialog();
         }
 
         /// <summary>
@@ -692,8 +688,8 @@ END", cnn);
         /// </summary>
         private void button12_Click_1(object sender, EventArgs e)
         {
-            table eze = new table(this);
-            eze.ShowDialog();
+            table tableDialog = new table(this);
+            tableDialog.ShowDialog();
         }
 
         /// <summary>
@@ -708,33 +704,33 @@ END", cnn);
             }
             else
             {
-                printers printers = new printers(this);
-                printers.printer.Items.Clear();
+                printers printersDialog = new printers(this);
+                printersDialog.printer.Items.Clear();
                 foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                 {
-                    printers.printer.Items.Add(s);
+                    printersDialog.printer.Items.Add(s);
 
                 }
-                printers.printer2.Items.Clear();
+                printersDialog.printer2.Items.Clear();
                 foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                 {
-                    printers.printer2.Items.Add(s);
+                    printersDialog.printer2.Items.Add(s);
 
                 }
-                printers.printer3.Items.Clear();
+                printersDialog.printer3.Items.Clear();
                 foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                 {
-                    printers.printer3.Items.Add(s);
+                    printersDialog.printer3.Items.Add(s);
 
                 }
-                printers.printer4.Items.Clear();
+                printersDialog.printer4.Items.Clear();
                 foreach (string s in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                 {
-                    printers.printer4.Items.Add(s);
+                    printersDialog.printer4.Items.Add(s);
 
                 }
 
-                printers.ShowDialog();
+                printersDialog.ShowDialog();
 
             }
         }

@@ -19,7 +19,7 @@ namespace setting
             try
             {
                 // The connection string comes from the SQL boxes, each value quoted by the
-                // builder; an unreachable server fails the open after 15 seconds. Form1_Load uses
+                // builder; an unreachable server fails the open after 15 seconds. settings_Load uses
                 // a 3-second timeout instead.
                 string connectionString = ConnectionString();
                 // This replaces cnn with a fresh connection after closing the one before. A new
@@ -99,9 +99,9 @@ namespace setting
             {
                 // Every exception lands here, including a bad row index, with the same fixed
                 // message. The exception details are discarded.
-                remark g = new remark();
-              g.remark1.Text  = "בדוק הגדרות SQL";
-              g.ShowDialog();
+                remark message = new remark();
+              message.remark1.Text  = "בדוק הגדרות SQL";
+              message.ShowDialog();
             }
         }
 
@@ -461,7 +461,7 @@ namespace setting
         /// example, a line reading server="db1" gives db1. The fallback is returned when no
         /// line matches or when the value is empty. Matching is by prefix and is case-sensitive, so
         /// "ifround=" never matches an "ifroundhalf=" line. A missing app.txt makes File.ReadLines
-        /// throw, and Form1_Load does not catch that.
+        /// throw, and settings_Load does not catch that.
         /// </summary>
         public static string ReadAppSetting(string key, string fallback)
         {
@@ -522,7 +522,7 @@ namespace setting
         /// Loads every station setting from app.txt into the controls, then reads Bid and
         /// mezoman_pteha from the database for this kopaid.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void settings_Load(object sender, EventArgs e)
         {
 
 
