@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+
 /// <summary>
 /// Holds one terminal's settings as raw strings, filled once by the constructor. No value is
 /// trimmed, parsed or checked here, so callers do their own conversion. Every field stays null when
@@ -117,17 +120,17 @@ public class connection
     {
         // This relative path resolves against the process's current directory, not the
         // executable's folder.
-        string text = "app.txt";
+        string fileName = "app.txt";
         try
         {
             // A missing file is not an error: the constructor returns with all fields null.
-            if (global::System.IO.File.Exists(text))
+            if (File.Exists(fileName))
             {
-                string[] array = global::System.IO.File.ReadAllLines(text);
-                // The body reads array[0] to array[101] directly and never uses i. Each pass
+                string[] lines = File.ReadAllLines(fileName);
+                // The body reads lines[0] to lines[101] directly and never uses i. Each pass
                 // yields the same values, so the result does not depend on the line count beyond
                 // the first 102.
-                for (int i = 0; i < array.Length; i++)
+                for (int i = 0; i < lines.Length; i++)
                 {
                     // Keys are case-sensitive, because LastIndexOf with a string argument does an
                     // ordinal search. The lines that set round, autobackup, shobarashrayprint and
@@ -237,230 +240,128 @@ public class connection
                     string pattern100 = "HatPassword=";
                     string pattern101 = "neholvats=";
                     string pattern102 = "TipAhoz=";
-                    // Each offset is the position just past the last occurrence of the key on its
-                    // line. For "server=DB1", LastIndexOf gives 0 and the offset is 0 + 7 = 7.
+                    // Each value starts just past the last occurrence of the key on its line. For
+                    // "server=DB1", LastIndexOf gives 0 and the value starts at 0 + 7 = 7.
                     // Because the last occurrence wins, "server=a=server=b" yields "b".
-                    int num = array[0].LastIndexOf(pattern) + pattern.Length;
-                    int num2 = array[1].LastIndexOf(pattern2) + pattern2.Length;
-                    int num3 = array[2].LastIndexOf(pattern3) + pattern3.Length;
-                    int num4 = array[3].LastIndexOf(pattern4) + pattern4.Length;
-                    int num5 = array[4].LastIndexOf(pattern5) + pattern5.Length;
-                    int num6 = array[5].LastIndexOf(pattern6) + pattern6.Length;
-                    int num7 = array[6].LastIndexOf(pattern7) + pattern7.Length;
-                    int num8 = array[7].LastIndexOf(pattern8) + pattern8.Length;
-                    int num9 = array[8].LastIndexOf(pattern9) + pattern9.Length;
-                    int num10 = array[9].LastIndexOf(pattern10) + pattern10.Length;
-                    int num11 = array[10].LastIndexOf(pattern11) + pattern11.Length;
-                    int num12 = array[11].LastIndexOf(pattern12) + pattern12.Length;
-                    int num13 = array[12].LastIndexOf(pattern13) + pattern13.Length;
-                    int num14 = array[13].LastIndexOf(pattern14) + pattern14.Length;
-                    int num15 = array[14].LastIndexOf(pattern15) + pattern15.Length;
-                    int num16 = array[15].LastIndexOf(pattern16) + pattern16.Length;
-                    int num17 = array[16].LastIndexOf(pattern17) + pattern17.Length;
-                    int num18 = array[17].LastIndexOf(pattern18) + pattern18.Length;
-                    int num19 = array[18].LastIndexOf(pattern19) + pattern19.Length;
-                    int num20 = array[19].LastIndexOf(pattern20) + pattern20.Length;
-                    int num21 = array[20].LastIndexOf(pattern21) + pattern21.Length;
-                    int num22 = array[21].LastIndexOf(pattern22) + pattern22.Length;
-                    int num23 = array[22].LastIndexOf(pattern23) + pattern23.Length;
-                    int num24 = array[23].LastIndexOf(pattern24) + pattern24.Length;
-                    int num25 = array[24].LastIndexOf(pattern25) + pattern25.Length;
-                    int num26 = array[25].LastIndexOf(pattern26) + pattern26.Length;
-                    int num27 = array[26].LastIndexOf(pattern27) + pattern27.Length;
-                    int num28 = array[27].LastIndexOf(pattern28) + pattern28.Length;
-                    int num29 = array[28].LastIndexOf(pattern29) + pattern29.Length;
-                    int num30 = array[29].LastIndexOf(pattern30) + pattern30.Length;
-                    int num31 = array[30].LastIndexOf(pattern31) + pattern31.Length;
-                    int num32 = array[31].LastIndexOf(pattern32) + pattern32.Length;
-                    int num33 = array[32].LastIndexOf(pattern33) + pattern33.Length;
-                    int num34 = array[33].LastIndexOf(pattern34) + pattern34.Length;
-                    int num35 = array[34].LastIndexOf(pattern35) + pattern35.Length;
-                    int num36 = array[35].LastIndexOf(pattern36) + pattern36.Length;
-                    int num37 = array[36].LastIndexOf(pattern37) + pattern37.Length;
-                    int num38 = array[37].LastIndexOf(pattern38) + pattern38.Length;
-                    int num39 = array[38].LastIndexOf(pattern39) + pattern39.Length;
-                    int num40 = array[39].LastIndexOf(pattern40) + pattern40.Length;
-                    int num41 = array[40].LastIndexOf(pattern41) + pattern41.Length;
-                    int num42 = array[41].LastIndexOf(pattern42) + pattern42.Length;
-                    int num43 = array[42].LastIndexOf(pattern43) + pattern43.Length;
-                    int num44 = array[43].LastIndexOf(pattern44) + pattern44.Length;
-                    int num45 = array[44].LastIndexOf(pattern45) + pattern45.Length;
-                    int num46 = array[45].LastIndexOf(pattern46) + pattern46.Length;
-                    int num47 = array[46].LastIndexOf(pattern47) + pattern47.Length;
-                    int num48 = array[47].LastIndexOf(pattern48) + pattern48.Length;
-                    int num49 = array[48].LastIndexOf(pattern49) + pattern49.Length;
-                    int num50 = array[49].LastIndexOf(pattern50) + pattern50.Length;
-                    int num51 = array[50].LastIndexOf(pattern51) + pattern51.Length;
-                    int num52 = array[51].LastIndexOf(pattern52) + pattern52.Length;
-                    int num53 = array[52].LastIndexOf(pattern53) + pattern53.Length;
-                    int num54 = array[53].LastIndexOf(pattern54) + pattern54.Length;
-                    int num55 = array[54].LastIndexOf(pattern55) + pattern55.Length;
-                    int num56 = array[55].LastIndexOf(pattern56) + pattern56.Length;
-                    int num57 = array[56].LastIndexOf(pattern57) + pattern57.Length;
-                    int num58 = array[57].LastIndexOf(pattern58) + pattern58.Length;
-                    int num59 = array[58].LastIndexOf(pattern59) + pattern59.Length;
-                    int num60 = array[59].LastIndexOf(pattern60) + pattern60.Length;
-                    int num61 = array[60].LastIndexOf(pattern61) + pattern61.Length;
-                    int num62 = array[61].LastIndexOf(pattern62) + pattern62.Length;
-                    int num63 = array[62].LastIndexOf(pattern63) + pattern63.Length;
-                    int num64 = array[63].LastIndexOf(pattern64) + pattern64.Length;
-                    int num65 = array[64].LastIndexOf(pattern65) + pattern65.Length;
-                    int num66 = array[65].LastIndexOf(pattern66) + pattern66.Length;
-                    int num67 = array[66].LastIndexOf(pattern67) + pattern67.Length;
-                    int num68 = array[67].LastIndexOf(pattern68) + pattern68.Length;
-                    int num69 = array[68].LastIndexOf(pattern69) + pattern69.Length;
-                    int num70 = array[69].LastIndexOf(pattern70) + pattern70.Length;
-                    int num71 = array[70].LastIndexOf(pattern71) + pattern71.Length;
-                    int num72 = array[71].LastIndexOf(pattern72) + pattern72.Length;
-                    int num73 = array[72].LastIndexOf(pattern73) + pattern73.Length;
-                    int num74 = array[73].LastIndexOf(pattern74) + pattern74.Length;
-                    int num75 = array[74].LastIndexOf(pattern75) + pattern75.Length;
-                    int num76 = array[75].LastIndexOf(pattern76) + pattern76.Length;
-                    int num77 = array[76].LastIndexOf(pattern77) + pattern77.Length;
-                    int num78 = array[77].LastIndexOf(pattern78) + pattern78.Length;
-                    int num79 = array[78].LastIndexOf(pattern79) + pattern79.Length;
-                    int num80 = array[79].LastIndexOf(pattern80) + pattern80.Length;
-                    int num81 = array[80].LastIndexOf(pattern81) + pattern81.Length;
-                    int num82 = array[81].LastIndexOf(pattern82) + pattern82.Length;
-                    int num83 = array[82].LastIndexOf(pattern83) + pattern83.Length;
-                    int num84 = array[83].LastIndexOf(pattern84) + pattern84.Length;
-                    int num85 = array[84].LastIndexOf(pattern85) + pattern85.Length;
-                    int num86 = array[85].LastIndexOf(pattern86) + pattern86.Length;
-                    int num87 = array[86].LastIndexOf(pattern87) + pattern87.Length;
-                    int num88 = array[87].LastIndexOf(pattern88) + pattern88.Length;
-                    int num89 = array[88].LastIndexOf(pattern89) + pattern89.Length;
-                    int num90 = array[89].LastIndexOf(pattern90) + pattern90.Length;
-                    int num91 = array[90].LastIndexOf(pattern91) + pattern91.Length;
-                    int num92 = array[91].LastIndexOf(pattern92) + pattern92.Length;
-                    int num93 = array[92].LastIndexOf(pattern93) + pattern93.Length;
-                    int num94 = array[93].LastIndexOf(pattern94) + pattern94.Length;
-                    int num95 = array[94].LastIndexOf(pattern95) + pattern95.Length;
-                    int num96 = array[95].LastIndexOf(pattern96) + pattern96.Length;
-                    int num97 = array[96].LastIndexOf(pattern97) + pattern97.Length;
-                    int num98 = array[97].LastIndexOf(pattern98) + pattern98.Length;
-                    int num99 = array[98].LastIndexOf(pattern99) + pattern99.Length;
-                    int num100 = array[99].LastIndexOf(pattern100) + pattern100.Length;
-                    int num101 = array[100].LastIndexOf(pattern101) + pattern101.Length;
-                    int num102 = array[101].LastIndexOf(pattern102) + pattern102.Length;
                     // Substring takes everything to the end of the line, including any trailing
-                    // spaces. An offset past the line's end throws ArgumentOutOfRangeException.
+                    // spaces. A start past the line's end throws ArgumentOutOfRangeException.
                     // That exception is caught below and leaves the fields before it set and the
                     // ones after it null.
-                    server = array[0].Substring(num);
-                    catalog = array[1].Substring(num2);
-                    userid = array[2].Substring(num3);
-                    password = array[3].Substring(num4);
-                    custid = array[4].Substring(num5);
-                    serial = array[5].Substring(num6);
-                    kopaid = array[6].Substring(num7);
-                    mahsan = array[7].Substring(num8);
-                    snef = array[8].Substring(num9);
-                    workerid = array[9].Substring(num10);
-                    workername = array[10].Substring(num11);
-                    fullscreen = array[11].Substring(num12);
+                    server = lines[0].Substring(lines[0].LastIndexOf(pattern) + pattern.Length);
+                    catalog = lines[1].Substring(lines[1].LastIndexOf(pattern2) + pattern2.Length);
+                    userid = lines[2].Substring(lines[2].LastIndexOf(pattern3) + pattern3.Length);
+                    password = lines[3].Substring(lines[3].LastIndexOf(pattern4) + pattern4.Length);
+                    custid = lines[4].Substring(lines[4].LastIndexOf(pattern5) + pattern5.Length);
+                    serial = lines[5].Substring(lines[5].LastIndexOf(pattern6) + pattern6.Length);
+                    kopaid = lines[6].Substring(lines[6].LastIndexOf(pattern7) + pattern7.Length);
+                    mahsan = lines[7].Substring(lines[7].LastIndexOf(pattern8) + pattern8.Length);
+                    snef = lines[8].Substring(lines[8].LastIndexOf(pattern9) + pattern9.Length);
+                    workerid = lines[9].Substring(lines[9].LastIndexOf(pattern10) + pattern10.Length);
+                    workername = lines[10].Substring(lines[10].LastIndexOf(pattern11) + pattern11.Length);
+                    fullscreen = lines[11].Substring(lines[11].LastIndexOf(pattern12) + pattern12.Length);
                     // The key on this line is "morethanoneprores=", without the underscore used in
                     // the field name.
-                    morethanonepro_res = array[12].Substring(num13);
-                    printer = array[13].Substring(num14);
-                    kopacustid = array[14].Substring(num15);
-                    morethanonepro_kopa = array[15].Substring(num16);
-                    comport = array[16].Substring(num17);
-                    TerminalNumber = array[17].Substring(num18);
-                    Terminalpassword = array[18].Substring(num19);
-                    isres = array[19].Substring(num20);
-                    isoptica = array[20].Substring(num21);
-                    RequestAmanagerZ = array[21].Substring(num22);
-                    RequestAmanagerX = array[22].Substring(num23);
-                    ifbackup = array[23].Substring(num24);
-                    backup = array[24].Substring(num25);
+                    morethanonepro_res = lines[12].Substring(lines[12].LastIndexOf(pattern13) + pattern13.Length);
+                    printer = lines[13].Substring(lines[13].LastIndexOf(pattern14) + pattern14.Length);
+                    kopacustid = lines[14].Substring(lines[14].LastIndexOf(pattern15) + pattern15.Length);
+                    morethanonepro_kopa = lines[15].Substring(lines[15].LastIndexOf(pattern16) + pattern16.Length);
+                    comport = lines[16].Substring(lines[16].LastIndexOf(pattern17) + pattern17.Length);
+                    TerminalNumber = lines[17].Substring(lines[17].LastIndexOf(pattern18) + pattern18.Length);
+                    Terminalpassword = lines[18].Substring(lines[18].LastIndexOf(pattern19) + pattern19.Length);
+                    isres = lines[19].Substring(lines[19].LastIndexOf(pattern20) + pattern20.Length);
+                    isoptica = lines[20].Substring(lines[20].LastIndexOf(pattern21) + pattern21.Length);
+                    RequestAmanagerZ = lines[21].Substring(lines[21].LastIndexOf(pattern22) + pattern22.Length);
+                    RequestAmanagerX = lines[22].Substring(lines[22].LastIndexOf(pattern23) + pattern23.Length);
+                    ifbackup = lines[23].Substring(lines[23].LastIndexOf(pattern24) + pattern24.Length);
+                    backup = lines[24].Substring(lines[24].LastIndexOf(pattern25) + pattern25.Length);
                     // Read from the "ifround=" line.
-                    round = array[25].Substring(num26);
-                    ifshowscale = array[26].Substring(num27);
-                    ifhishovitmasbutton = array[27].Substring(num28);
-                    ifroundhalf = array[28].Substring(num29);
-                    ifmanagerhanaha = array[29].Substring(num30);
-                    scalemodel = array[30].Substring(num31);
-                    etsmotsrem = array[31].Substring(num32);
-                    ismokhran = array[32].Substring(num33);
-                    deletepro = array[33].Substring(num34);
-                    deletetable = array[34].Substring(num35);
-                    printer2 = array[35].Substring(num36);
-                    lhsomtshlom = array[36].Substring(num37);
-                    iftableopen = array[37].Substring(num38);
+                    round = lines[25].Substring(lines[25].LastIndexOf(pattern26) + pattern26.Length);
+                    ifshowscale = lines[26].Substring(lines[26].LastIndexOf(pattern27) + pattern27.Length);
+                    ifhishovitmasbutton = lines[27].Substring(lines[27].LastIndexOf(pattern28) + pattern28.Length);
+                    ifroundhalf = lines[28].Substring(lines[28].LastIndexOf(pattern29) + pattern29.Length);
+                    ifmanagerhanaha = lines[29].Substring(lines[29].LastIndexOf(pattern30) + pattern30.Length);
+                    scalemodel = lines[30].Substring(lines[30].LastIndexOf(pattern31) + pattern31.Length);
+                    etsmotsrem = lines[31].Substring(lines[31].LastIndexOf(pattern32) + pattern32.Length);
+                    ismokhran = lines[32].Substring(lines[32].LastIndexOf(pattern33) + pattern33.Length);
+                    deletepro = lines[33].Substring(lines[33].LastIndexOf(pattern34) + pattern34.Length);
+                    deletetable = lines[34].Substring(lines[34].LastIndexOf(pattern35) + pattern35.Length);
+                    printer2 = lines[35].Substring(lines[35].LastIndexOf(pattern36) + pattern36.Length);
+                    lhsomtshlom = lines[36].Substring(lines[36].LastIndexOf(pattern37) + pattern37.Length);
+                    iftableopen = lines[37].Substring(lines[37].LastIndexOf(pattern38) + pattern38.Length);
                     // Read from the "ifautobackup=" line.
-                    autobackup = array[38].Substring(num39);
-                    sortby = array[39].Substring(num40);
-                    SMSkey = array[40].Substring(num41);
-                    SMSuser = array[41].Substring(num42);
-                    SMSpassword = array[42].Substring(num43);
-                    SMSsender = array[43].Substring(num44);
-                    hokbutton = array[44].Substring(num45);
-                    selectworker = array[45].Substring(num46);
-                    overwritebackup = array[46].Substring(num47);
-                    perotmaam = array[47].Substring(num48);
-                    motsarnewline = array[48].Substring(num49);
-                    printcreditafterz = array[49].Substring(num50);
-                    pinpad = array[50].Substring(num51);
-                    pinpadcode = array[51].Substring(num52);
-                    ifupdatemanager = array[52].Substring(num53);
-                    ifnewcustmanager = array[53].Substring(num54);
-                    ifnewproduct = array[54].Substring(num55);
-                    ifhakafamanagercust = array[55].Substring(num56);
-                    ifopencashmanager = array[56].Substring(num57);
-                    barcodektsar = array[57].Substring(num58);
-                    mkhermkhera = array[58].Substring(num59);
-                    ifa4print = array[59].Substring(num60);
-                    issalok = array[60].Substring(num61);
+                    autobackup = lines[38].Substring(lines[38].LastIndexOf(pattern39) + pattern39.Length);
+                    sortby = lines[39].Substring(lines[39].LastIndexOf(pattern40) + pattern40.Length);
+                    SMSkey = lines[40].Substring(lines[40].LastIndexOf(pattern41) + pattern41.Length);
+                    SMSuser = lines[41].Substring(lines[41].LastIndexOf(pattern42) + pattern42.Length);
+                    SMSpassword = lines[42].Substring(lines[42].LastIndexOf(pattern43) + pattern43.Length);
+                    SMSsender = lines[43].Substring(lines[43].LastIndexOf(pattern44) + pattern44.Length);
+                    hokbutton = lines[44].Substring(lines[44].LastIndexOf(pattern45) + pattern45.Length);
+                    selectworker = lines[45].Substring(lines[45].LastIndexOf(pattern46) + pattern46.Length);
+                    overwritebackup = lines[46].Substring(lines[46].LastIndexOf(pattern47) + pattern47.Length);
+                    perotmaam = lines[47].Substring(lines[47].LastIndexOf(pattern48) + pattern48.Length);
+                    motsarnewline = lines[48].Substring(lines[48].LastIndexOf(pattern49) + pattern49.Length);
+                    printcreditafterz = lines[49].Substring(lines[49].LastIndexOf(pattern50) + pattern50.Length);
+                    pinpad = lines[50].Substring(lines[50].LastIndexOf(pattern51) + pattern51.Length);
+                    pinpadcode = lines[51].Substring(lines[51].LastIndexOf(pattern52) + pattern52.Length);
+                    ifupdatemanager = lines[52].Substring(lines[52].LastIndexOf(pattern53) + pattern53.Length);
+                    ifnewcustmanager = lines[53].Substring(lines[53].LastIndexOf(pattern54) + pattern54.Length);
+                    ifnewproduct = lines[54].Substring(lines[54].LastIndexOf(pattern55) + pattern55.Length);
+                    ifhakafamanagercust = lines[55].Substring(lines[55].LastIndexOf(pattern56) + pattern56.Length);
+                    ifopencashmanager = lines[56].Substring(lines[56].LastIndexOf(pattern57) + pattern57.Length);
+                    barcodektsar = lines[57].Substring(lines[57].LastIndexOf(pattern58) + pattern58.Length);
+                    mkhermkhera = lines[58].Substring(lines[58].LastIndexOf(pattern59) + pattern59.Length);
+                    ifa4print = lines[59].Substring(lines[59].LastIndexOf(pattern60) + pattern60.Length);
+                    issalok = lines[60].Substring(lines[60].LastIndexOf(pattern61) + pattern61.Length);
                     // The key here is "Lang=" with a capital L.
-                    lang = array[61].Substring(num62);
-                    Blockprice = array[62].Substring(num63);
-                    lhsommkat = array[63].Substring(num64);
-                    TipMkat = array[64].Substring(num65);
-                    SodexoRestaurantID = array[65].Substring(num66);
-                    SodewxoPosID = array[66].Substring(num67);
-                    SodexoCustId = array[67].Substring(num68);
-                    lhsompret = array[68].Substring(num69);
-                    movetableprint = array[69].Substring(num70);
-                    shobarashrayprint = array[70].Substring(num71);
-                    SaveProInFaltureSystem = array[71].Substring(num72);
-                    iftableisbusy = array[72].Substring(num73);
-                    ifZPrinProducts = array[73].Substring(num74);
-                    ifshowbonwindows = array[74].Substring(num75);
-                    ashraycompanyis = array[75].Substring(num76);
-                    wisepayPinPad_Address = array[76].Substring(num77);
-                    wisepayPinPad_Pincode = array[77].Substring(num78);
-                    SqlUpdateVer = array[78].Substring(num79);
-                    ifCloseZwithsal = array[79].Substring(num80);
-                    selectpro = array[80].Substring(num81);
-                    hakafasendmail = array[81].Substring(num82);
-                    lockupdatepro = array[82].Substring(num83);
-                    apikey = array[83].Substring(num84);
-                    siteid = array[84].Substring(num85);
-                    CurrentYetranotzero = array[85].Substring(num86);
-                    TIPORSERVICE = array[86].Substring(num87);
-                    Blockall = array[87].Substring(num88);
-                    TableOrder = array[88].Substring(num89);
-                    deletetableprinter = array[89].Substring(num90);
-                    PtorMaam = array[90].Substring(num91);
-                    hanahalmotsar = array[91].Substring(num92);
-                    lhsombetolmkheratools = array[92].Substring(num93);
-                    ExpiredDate = array[93].Substring(num94);
-                    ptehatsholhan = array[94].Substring(num95);
-                    hafekkabala = array[95].Substring(num96);
-                    printyetra = array[96].Substring(num97);
-                    autoworkerinkopa = array[97].Substring(num98);
-                    HatUsername = array[98].Substring(num99);
-                    HatPassword = array[99].Substring(num100);
-                    neholvats = array[100].Substring(num101);
-                    TipAhoz = array[101].Substring(num102);
+                    lang = lines[61].Substring(lines[61].LastIndexOf(pattern62) + pattern62.Length);
+                    Blockprice = lines[62].Substring(lines[62].LastIndexOf(pattern63) + pattern63.Length);
+                    lhsommkat = lines[63].Substring(lines[63].LastIndexOf(pattern64) + pattern64.Length);
+                    TipMkat = lines[64].Substring(lines[64].LastIndexOf(pattern65) + pattern65.Length);
+                    SodexoRestaurantID = lines[65].Substring(lines[65].LastIndexOf(pattern66) + pattern66.Length);
+                    SodewxoPosID = lines[66].Substring(lines[66].LastIndexOf(pattern67) + pattern67.Length);
+                    SodexoCustId = lines[67].Substring(lines[67].LastIndexOf(pattern68) + pattern68.Length);
+                    lhsompret = lines[68].Substring(lines[68].LastIndexOf(pattern69) + pattern69.Length);
+                    movetableprint = lines[69].Substring(lines[69].LastIndexOf(pattern70) + pattern70.Length);
+                    shobarashrayprint = lines[70].Substring(lines[70].LastIndexOf(pattern71) + pattern71.Length);
+                    SaveProInFaltureSystem = lines[71].Substring(lines[71].LastIndexOf(pattern72) + pattern72.Length);
+                    iftableisbusy = lines[72].Substring(lines[72].LastIndexOf(pattern73) + pattern73.Length);
+                    ifZPrinProducts = lines[73].Substring(lines[73].LastIndexOf(pattern74) + pattern74.Length);
+                    ifshowbonwindows = lines[74].Substring(lines[74].LastIndexOf(pattern75) + pattern75.Length);
+                    ashraycompanyis = lines[75].Substring(lines[75].LastIndexOf(pattern76) + pattern76.Length);
+                    wisepayPinPad_Address = lines[76].Substring(lines[76].LastIndexOf(pattern77) + pattern77.Length);
+                    wisepayPinPad_Pincode = lines[77].Substring(lines[77].LastIndexOf(pattern78) + pattern78.Length);
+                    SqlUpdateVer = lines[78].Substring(lines[78].LastIndexOf(pattern79) + pattern79.Length);
+                    ifCloseZwithsal = lines[79].Substring(lines[79].LastIndexOf(pattern80) + pattern80.Length);
+                    selectpro = lines[80].Substring(lines[80].LastIndexOf(pattern81) + pattern81.Length);
+                    hakafasendmail = lines[81].Substring(lines[81].LastIndexOf(pattern82) + pattern82.Length);
+                    lockupdatepro = lines[82].Substring(lines[82].LastIndexOf(pattern83) + pattern83.Length);
+                    apikey = lines[83].Substring(lines[83].LastIndexOf(pattern84) + pattern84.Length);
+                    siteid = lines[84].Substring(lines[84].LastIndexOf(pattern85) + pattern85.Length);
+                    CurrentYetranotzero = lines[85].Substring(lines[85].LastIndexOf(pattern86) + pattern86.Length);
+                    TIPORSERVICE = lines[86].Substring(lines[86].LastIndexOf(pattern87) + pattern87.Length);
+                    Blockall = lines[87].Substring(lines[87].LastIndexOf(pattern88) + pattern88.Length);
+                    TableOrder = lines[88].Substring(lines[88].LastIndexOf(pattern89) + pattern89.Length);
+                    deletetableprinter = lines[89].Substring(lines[89].LastIndexOf(pattern90) + pattern90.Length);
+                    PtorMaam = lines[90].Substring(lines[90].LastIndexOf(pattern91) + pattern91.Length);
+                    hanahalmotsar = lines[91].Substring(lines[91].LastIndexOf(pattern92) + pattern92.Length);
+                    lhsombetolmkheratools = lines[92].Substring(lines[92].LastIndexOf(pattern93) + pattern93.Length);
+                    ExpiredDate = lines[93].Substring(lines[93].LastIndexOf(pattern94) + pattern94.Length);
+                    ptehatsholhan = lines[94].Substring(lines[94].LastIndexOf(pattern95) + pattern95.Length);
+                    hafekkabala = lines[95].Substring(lines[95].LastIndexOf(pattern96) + pattern96.Length);
+                    printyetra = lines[96].Substring(lines[96].LastIndexOf(pattern97) + pattern97.Length);
+                    autoworkerinkopa = lines[97].Substring(lines[97].LastIndexOf(pattern98) + pattern98.Length);
+                    HatUsername = lines[98].Substring(lines[98].LastIndexOf(pattern99) + pattern99.Length);
+                    HatPassword = lines[99].Substring(lines[99].LastIndexOf(pattern100) + pattern100.Length);
+                    neholvats = lines[100].Substring(lines[100].LastIndexOf(pattern101) + pattern101.Length);
+                    TipAhoz = lines[101].Substring(lines[101].LastIndexOf(pattern102) + pattern102.Length);
                 }
             }
         }
-        catch (global::System.Exception ex)
+        catch (Exception ex)
         {
             // Errors are only written to the console, which a Windows Forms app normally does not
             // show. Callers must expect null values instead of an exception.
-            global::System.Console.WriteLine("Error: {0}", ex.ToString());
+            Console.WriteLine("Error: {0}", ex.ToString());
         }
     }
 
