@@ -1,6 +1,3 @@
-#nullable disable
-#pragma warning disable CS8600, CS8601, CS8602, CS8603, CS8618, CS8625
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
